@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms.Calendar;
 using System.ServiceModel;
-using AlleRex.sms;
+using AlleRex.WSDL;
 
 namespace AlleRex
 {

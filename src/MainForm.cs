@@ -16,7 +16,87 @@ namespace AlleRex
 {
     public partial class MainForm : Form
     {
-        
+        // Cases spéciales (typeCase) : notes du jour, annulations du jour (en mémoire seulement),
+        // ventes et dépenses.
+        const int TYPE_CASE_JOURNEE = -99;
+        const int TYPE_CANCELLATION = -100;
+        const int TYPE_CASE_DEPENSE_VENTE = 2;
+        const string DOMICILE_STR = "DOMICILE";
+        // Valeurs de User.typeCompte.
+        const string PUBLIC = "public";
+        const string USER = "user";
+
+        public static string MySQLConnectionStr;
+        string MySQLConnectionStrGlobal = System.Configuration.ConfigurationManager.AppSettings["MySQLConnectionStrGlobal"];
+
+        List<int> _list_idToiletteur = new List<int>();
+        List<string> _list_nomToiletteur = new List<string>();
+        List<string> _espece = new List<string>();
+        List<int> _idEspece = new List<int>();
+        List<int> _idTaille = new List<int>();
+        List<string> _codeTaille = new List<string>();
+        List<int> _idEspeceTaille = new List<int>();
+        List<float> _tailleTempsTotal = new List<float>();
+        List<float> _tailleTarifTotal = new List<float>();
+        List<int> _idModeleHoraire = new List<int>();
+        List<int> _idTypeModeleHoraire = new List<int>();
+        List<string> _typeCase = new List<string>();
+        List<int> _idTypeCase = new List<int>();
+        List<int> _idJour = new List<int>();
+        List<string> _descJour = new List<string>();
+        List<string> _smartSearchIdAnimal = new List<string>();
+        List<string> _smartSearchTelClient = new List<string>();
+        List<CalendarItem> _items = new List<CalendarItem>();
+
+        System.Windows.Forms.Calendar.Calendar activeCalend;
+        CalendarItem contextItem;
+        int _idToiletteur;
+        string _license = "";
+        string _nomSalon = "";
+        string _typeCompteSession = "";
+        int _optionWinOfflineXML;
+        string _courriel = "";
+        string _idRecu = "";
+        string _oldValue = "";
+        int _lastX;
+        int _lastY;
+        int lastCalendarOffset;
+        int _minScrollBarOffset;
+        int _maxScrollBarOffset;
+        bool _onLoad = true;
+
+        /// <summary>DoubleBuffered est protégé : on le règle par réflexion pour les grandes grilles.</summary>
+        void doubleBuffered(DataGridView dgv, bool setting) {
+            typeof(DataGridView).GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(dgv, setting, null);
+        }
+
+        /// <summary>
+        /// Écrit la copie hors connexion (itemsN.xml) des éléments chargés, que fillCalendarWithXML
+        /// relit; seulement quand le salon a l'option de plan d'urgence.
+        /// </summary>
+        void calendarToXML(FileInfo ItemsFile) {
+            if (_optionWinOfflineXML != 1) return;
+            List<ItemInfo> serializationList = new List<ItemInfo>();
+            foreach (CalendarItem item in _items) {
+                serializationList.Add(new ItemInfo(item.StartDate, item.EndDate, item.Text, item.BackgroundColor, item.IdItem, item.TypeCase, item.Statut));
+            }
+            XmlSerializer xmlSer = new XmlSerializer(serializationList.GetType());
+            using (Stream writer = ItemsFile.Create()) {
+                xmlSer.Serialize(writer, serializationList);
+            }
+        }
+
+        /// <summary>Les heures de travail (ex. "8:00", "17:00") surlignées tous les jours dans chaque calendrier.</summary>
+        void setCalendarColor(string start, string end) {
+            CalendarHighlightRange[] ranges = new CalendarHighlightRange[7];
+            for (int i = 0; i < 7; i++) {
+                ranges[i] = new CalendarHighlightRange { DayOfWeek = (DayOfWeek)i, StartTime = TimeSpan.Parse(start), EndTime = TimeSpan.Parse(end) };
+            }
+            foreach (System.Windows.Forms.Calendar.Calendar calend in new System.Windows.Forms.Calendar.Calendar[] { calendar1, calendar2, calendar3, calendar4, calendar5, calendar6, calendar7, calendar8, calendar9, calendar10 }) {
+                calend.HighlightRanges = ranges;
+            }
+        }
+
         /// <summary>
         /// Rebuilds the calendar from the XML copy saved by fillCalendarWithXML's caller and shows
         /// the offline label; if no copy exists, the user is told and the current items are kept.
@@ -456,7 +536,7 @@ namespace AlleRex
             string sql = "SELECT idStatut, descFr, descEn, couleur, descCouleur FROM Statut WHERE idStatut > 0 ORDER BY ordre";
             DataTable table = new DataTable();
 
-            MySqlDataAdapter myCommand = new MySqlDataAdapter(sql, this.MySQLConnectionStr);
+            MySqlDataAdapter myCommand = new MySqlDataAdapter(sql, MySQLConnectionStr);
             myCommand.Fill(table);
             int i;
             int nbElements = table.Rows.Count;
