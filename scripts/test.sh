@@ -1,0 +1,9 @@
+#!/bin/bash
+# Construit le programme et passe tous les tests : MariaDB avec une base de test neuve et la base
+# centrale de remplacement, le serveur de courriel de remplacement, puis xunit sous Mono et Xvfb.
+set -e
+cd "$(dirname "$0")/.."
+bash scripts/db.sh selteto_test
+bash stubs/mail/start.sh
+export MONO_IOMAP=all
+xvfb-run -a dotnet test tests/AlleRex.Tests.csproj "$@"
