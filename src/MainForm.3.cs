@@ -318,7 +318,7 @@ namespace AlleRex
             conn.Open();
             // Each day in the selected range is visited inclusively, and every template item is
             // tried on every day.
-            for (dateStart = _calendar.SelectedElementStart.Date; dateStart <= dateEnd; dateStart = dateStart.AddDays(1))
+            for (dateStart = _calendar.SelectedElementStart.Date; dateStart.Date <= dateEnd.Date; dateStart = dateStart.AddDays(1))
             {
                 for (i = 0; i < nbRows; i++)
                 {
@@ -415,7 +415,7 @@ namespace AlleRex
                                  "WHERE ((telMaison like CONCAT('%',@motcle,'%') or telCell like CONCAT('%',@motcle,'%')) or " +
                                  "      `Client`.note like CONCAT('%',@motcle,'%') or prenomClient like CONCAT('%',@motcle,'%') or nomClient like CONCAT('%',@motcle,'%') or " +
                                  "       adresseDep like CONCAT('%',@motcle,'%')) " +
-                                 "AND (nomAnimal like CONCAT('%',@nomAnimal,'%') OR nomAnimal is null)" +
+                                 "AND (nomAnimal like CONCAT('%',@nomAnimal,'%') OR (nomAnimal is null AND @nomAnimal=''))" +
                                  "GROUP BY Client.idClient, telMaison, telCell, prenomClient, nomClient,  Client.note, Client.actif ";
             var dataTable = new DataTable();
             var AdapterClientSearch = new MySqlDataAdapter(queryClient, MySQLConnectionStr);
@@ -506,6 +506,7 @@ namespace AlleRex
 
             if (frm.ShowDialog() == DialogResult.OK)
             {
+                rechercherClient();
             }
         }
 
@@ -665,12 +666,12 @@ namespace AlleRex
             var adapterClientSearch = new MySqlDataAdapter(queryStatement, MySQLConnectionStr);
             adapterClientSearch.Fill(dataTable);
             int nbElement = dataTable.Rows.Count;
-            // _idTaille, _codeTaille and _idEspeceTaille are cleared and rebuilt in matching
-            // order. _tailleTempsTotal and _tailleTarifTotal are never cleared, so they grow on
-            // every search.
+            // The five size lists are cleared and rebuilt in matching order.
             _idTaille.Clear();
             _codeTaille.Clear();
             _idEspeceTaille.Clear();
+            _tailleTempsTotal.Clear();
+            _tailleTarifTotal.Clear();
 
             for (int i = 0; i < nbElement; i++)
             {
