@@ -997,6 +997,7 @@ namespace AlleRex
             if (smartSearch.Trim() != "")
             {
                 list_smartSearchAnimal.Items.Clear();
+                list_smartSearchAnimal2.Items.Clear();
 
 
 
@@ -1062,6 +1063,7 @@ namespace AlleRex
 
 
                         list_smartSearchAnimal.Items.Add("Nouveau");
+                        list_smartSearchAnimal2.Items.Add("Nouveau");
 
                         list_smartSearchAnimal.SelectedIndex = 0;
                     }

@@ -688,7 +688,7 @@ namespace AlleRex
                 }
 
 
-                dg_race.Rows[e.RowIndex].Cells[9].Value = tempsTotal.ToString();
+                dg_race.Rows[e.RowIndex].Cells[9].Value = (tempsTotal / 60).ToString();
                 dg_race.Rows[e.RowIndex].Cells[10].Value = tarifTotal.ToString();
                 dg_race.Rows[e.RowIndex].Cells[7].Value = floatToTime((float.Parse(dg_race.Rows[e.RowIndex].Cells[5].Value.ToString()) / 60 + float.Parse(dg_race.Rows[e.RowIndex].Cells[9].Value.ToString())).ToString());
                 dg_race.Rows[e.RowIndex].Cells[8].Value = (float.Parse(dg_race.Rows[e.RowIndex].Cells[6].Value.ToString()) + float.Parse(dg_race.Rows[e.RowIndex].Cells[10].Value.ToString())).ToString();
