@@ -33,7 +33,7 @@ namespace AlleRex
       string msg = "";
       string[] tbRet;
 
-      foreach (CalendarItem item in calendar1.GetSelectedItems())
+      foreach (CalendarItem item in activeCalend.GetSelectedItems())
       {
         if (item.TypeCase > 0)
         {
@@ -337,6 +337,8 @@ namespace AlleRex
           dg_taille.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldValue;
         }
       }
+      // Mono's DataGridView never raises CurrentCellDirtyStateChanged: the edit is saved here.
+      updateTailleById();
     }
     
     

@@ -62,6 +62,8 @@ namespace AlleRex
                     dg_horaireItem.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldValue;
                 }
             }
+            // Mono's DataGridView never raises CurrentCellDirtyStateChanged: the edit is saved here.
+            updateModeleHoraireItem(int.Parse(dg_horaireItem.Rows[e.RowIndex].Cells[0].Value.ToString()));
         }
 
         private void tx_horaireHreDebut_Validated(object sender, EventArgs e)
@@ -694,6 +696,8 @@ namespace AlleRex
                 dg_race.Rows[e.RowIndex].Cells[8].Value = (float.Parse(dg_race.Rows[e.RowIndex].Cells[6].Value.ToString()) + float.Parse(dg_race.Rows[e.RowIndex].Cells[10].Value.ToString())).ToString();
             }
             else { }
+            // Mono's DataGridView never raises CurrentCellDirtyStateChanged: the edit is saved here.
+            updateRaceById();
         }
 
         private void tx_tauxTPS_Validated(object sender, EventArgs e)
