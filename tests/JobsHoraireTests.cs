@@ -172,8 +172,8 @@ namespace AlleRex.Tests
                 var l = jours.Single(d => d.Date == lundi);
                 var me = jours.Single(d => d.Date == lundi.AddDays(2));
                 // Cells dragged from Wednesday 9:00 up to Monday 14:00, then the template of the right-click menu.
-                Prive.Fixer(cal, "selAnchor", new CalendarTimeScaleUnit(me, lundi.AddDays(2).AddHours(9)));
-                Prive.Fixer(cal, "selEnd", new CalendarTimeScaleUnit(l, lundi.AddHours(14)));
+                Prive.Fixer(cal, "selAnchor", new CalendarTimeScaleUnit(lundi.AddDays(2).AddHours(9)));
+                Prive.Fixer(cal, "selEnd", new CalendarTimeScaleUnit(lundi.AddHours(14)));
                 Prive.Appel(f, "fillModeleHoraireMenu", cal.idToiletteur);
                 var item = C<ContextMenuStrip>(f, "menu1").Items.Cast<ToolStripItem>().Single(i => i.Text == "Xh15 Semaine");
                 Assert.Empty(Ui.AvecDialogues(() => Clic(f, "ModeleHoraireMenu_Click", item)));
