@@ -68,8 +68,8 @@ namespace AlleRex
                 System.IO.File.WriteAllText(path, html);
 
                 // With .NET Framework defaults this opens the file in the program associated with
-                // .html.
-                Process.Start(path);
+                // .html. Mono does not hand a file that is not executable to xdg-open: it is named.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", path); else Process.Start(path);
              
             }
         }
@@ -196,14 +196,14 @@ namespace AlleRex
                 {
                     // Which column counts as before-tax depends on the sign of both rates. Mixed
                     // signs take the else branch.
-                    totalAvTx = getMoneyFormat(dataTable.Rows[0].ItemArray[9].ToString());
-                    totalFinal = getMoneyFormat(dataTable.Rows[0].ItemArray[10].ToString());
+                    totalAvTx = getMoneyFormat(dataTable.Rows[0].ItemArray[10].ToString());
+                    totalFinal = getMoneyFormat(dataTable.Rows[0].ItemArray[9].ToString());
                 }
                 else
                 {
 
-                    totalAvTx = getMoneyFormat(dataTable.Rows[0].ItemArray[10].ToString());
-                    totalFinal = getMoneyFormat(dataTable.Rows[0].ItemArray[9].ToString());
+                    totalAvTx = getMoneyFormat(dataTable.Rows[0].ItemArray[9].ToString());
+                    totalFinal = getMoneyFormat(dataTable.Rows[0].ItemArray[10].ToString());
                 }
 
                 _courriel = dataTable.Rows[0].ItemArray[11].ToString();
