@@ -45,37 +45,52 @@ namespace AlleRex.Tests
                                        "FROM CaseHoraire JOIN Soins ON CaseHoraire.idSoins=Soins.idSoins WHERE " + where, "@id", id);
         }
 
+        /// <summary>A double-click as the user makes it on calendar1; the appointment form it opens gets this price and is saved.</summary>
+        static string DoubleClic(System.Windows.Forms.Calendar.Calendar cal, System.Drawing.Point p, string prix)
+        {
+            string titre = null;
+            Ui.AvecDialogues(() => Prive.Appel(cal, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0)), d =>
+            {
+                var f = (FormItem)d;
+                titre = f.Text;
+                Choisir(f, "list_soins", "Bain RDV");
+                Texte(f, "tx_prixAvTx", prix);
+                Prive.Appel(f, "btn_save_Click", f, EventArgs.Empty);
+            });
+            return titre;
+        }
+
         [Fact]
-        public void Job10_NouveauRdvDuClientRecherchePuisModification()
+        public void Job10_DoubleClicDansLeCalendrierCreePuisModifieLeRdv()
         {
             long idRace = RaceEtSoins("Berger RDV", "Bain RDV");
+            long idToiletteur = Base.Exec("INSERT INTO Toiletteur (prenomToiletteur, nomToiletteur) VALUES ('Rdv10', 'Test')");
             long idClient = Base.Exec("INSERT INTO Client (prenomClient, nomClient, telCell) VALUES ('Luc', 'Rdvtest', '5145550101')");
             long idAnimal = Base.Exec("INSERT INTO Animal (idClient, nomAnimal, idRace) VALUES (@c, 'Max', @r)", "@c", idClient, "@r", idRace);
 
             Ui.Executer(() =>
             {
-                var f = Ouvrir(0, (int)idAnimal, "5145550101");
-                Assert.Equal("Rdvtest Max Marc", Prive.Champ<TextBox>(f, "tx_nom").Text + " " + Prive.Champ<TextBox>(f, "tx_nomAnimal").Text + " " + Prive.Champ<ComboBox>(f, "list_toiletteur").Text);
-                Assert.DoesNotContain("Soins de chat", Prive.Champ<ComboBox>(f, "list_soins").Items.Cast<object>());
-                Choisir(f, "list_soins", "Bain RDV");
-                Texte(f, "tx_prixAvTx", "100");
-                Prive.Appel(f, "btn_save_Click", f, EventArgs.Empty);
-                Assert.Equal(DialogResult.OK, f.DialogResult);
-            });
-            long idItem = Convert.ToInt64(Base.Valeur("SELECT idCaseHoraire FROM CaseHoraire WHERE idAnimal=@id", "@id", idAnimal));
-            Assert.Equal("7 2026-04-06 9.5 10.5 1 1 0 100.00 114.98 0.05000 0.09975 win Bain RDV", Rdv("idCaseHoraire=@id", idItem));
+                var mf = (MainForm)Prive.Appel(new JobsHoraireTests(), "Demarrer", "Rdv10 Test");
+                var cal = Prive.Champ<System.Windows.Forms.Calendar.Calendar>(mf, "calendar1");
+                // The client found by the smart search, then empty cells of Monday 9:30 selected.
+                cal.smartSearchIdAnimal = (int)idAnimal;
+                cal.smartSearchTel = "5145550101";
+                DateTime lundi = cal.Days.Select(d => d.Date).Single(d => d.DayOfWeek == DayOfWeek.Monday);
+                Prive.Fixer(cal, "selAnchor", new System.Windows.Forms.Calendar.CalendarTimeScaleUnit(lundi.AddHours(9.5)));
+                Prive.Fixer(cal, "selEnd", new System.Windows.Forms.Calendar.CalendarTimeScaleUnit(lundi.AddHours(10.25)));
+                Assert.Equal("Nouveau RDV", DoubleClic(cal, new System.Drawing.Point(cal.Width / 2, cal.Height / 2), "100"));
+                var item = cal.Items.Single(i => i.TypeCase == 1 && i.Text.Contains("Max"));
+                Assert.Contains("114.98$", item.Text);
+                Assert.Equal(lundi.AddHours(9.5), item.StartDate);
+                Assert.Equal(idToiletteur + " " + lundi.ToString("yyyy-MM-dd") + " 9.5 10.5 1 1 0 100.00 114.98 0.05000 0.09975 win Bain RDV", Rdv("idCaseHoraire=@id", item.IdItem));
 
-            Ui.Executer(() =>
-            {
-                var f = Ouvrir(idItem, 1, "");
-                Assert.Equal("09:30 Bain RDV", Prive.Champ<DateTimePicker>(f, "dt_hreDebut").Value.ToString("HH:mm") + " " + Prive.Champ<ComboBox>(f, "list_soins").Text);
-                Prive.Champ<DateTimePicker>(f, "dt_hreDebut").Value = new DateTime(2026, 4, 6, 11, 0, 0);
-                Prive.Champ<DateTimePicker>(f, "dt_hreFin").Value = new DateTime(2026, 4, 6, 12, 15, 0);
-                Prive.Champ<CheckBox>(f, "cb_proprioPresent").Checked = true;
-                Texte(f, "tx_prixAvTx", "80,5");
-                Prive.Appel(f, "btn_save_Click", f, EventArgs.Empty);
+                // A double-click on the appointment opens it; its new price shows once saved.
+                cal.ItemAt(System.Drawing.Point.Empty);
+                var r = Prive.Champ<List<System.Drawing.Rectangle>>(item, "Rects")[0];
+                Assert.Equal("Modification du RDV", DoubleClic(cal, new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2), "80,5"));
+                Assert.Contains("92.55$", cal.Items.Single(i => i.IdItem == item.IdItem).Text);
+                Assert.Equal(idToiletteur + " " + lundi.ToString("yyyy-MM-dd") + " 9.5 10.5 1 1 0 80.50 92.55 0.05000 0.09975 win Bain RDV", Rdv("idCaseHoraire=@id", item.IdItem));
             });
-            Assert.Equal("7 2026-04-06 11 12.25 1 1 1 80.50 92.55 0.05000 0.09975 win Bain RDV", Rdv("idCaseHoraire=@id", idItem));
         }
 
         [Fact]
