@@ -17,8 +17,8 @@ fi
 if ! cmp -s "$ICI/cert.pem" /usr/local/share/ca-certificates/selteto-mail.crt; then
     cp "$ICI/cert.pem" /usr/local/share/ca-certificates/selteto-mail.crt
     update-ca-certificates >/dev/null
-    # update-ca-certificates runs Mono's hook when mono is installed; run cert-sync if it did not.
-    [ -f /etc/ca-certificates/update.d/mono-keystore ] || cert-sync --quiet /etc/ssl/certs/ca-certificates.crt
+    # Mono's hook does not run when only the content of a known certificate changed: sync here.
+    cert-sync --quiet /etc/ssl/certs/ca-certificates.crt
 fi
 grep -q "^127.0.0.1[[:space:]].*mail.selteto.example" /etc/hosts || echo "127.0.0.1 mail.selteto.example" >> /etc/hosts
 
