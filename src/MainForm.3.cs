@@ -206,11 +206,12 @@ namespace AlleRex
                 }
                 else
                 {
-                    // Status 99 on a non-appointment cell sends a Delete keystroke to the focused
-                    // control, letting the calendar's own delete handling remove the cell.
+                    // Status 99 on a non-appointment cell removes it as the calendar's Delete key
+                    // does (Mono's SendKeys cannot send Delete: it types a period).
                     if (idStatut == 99)
                     {
-                        SendKeys.Send("{DEL}");
+                        calendar.Items.Remove(item);
+                        if (calendar == calendar1) calendar1_ItemDeleted(calendar, new CalendarItemEventArgs(item));
                     }
                 }
 
