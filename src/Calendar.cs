@@ -2,7 +2,6 @@
 // client, the appointment form opened by a double-click, the scroll bound.
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using AlleRex;
 using MySql.Data.MySqlClient;
 
@@ -70,19 +69,14 @@ namespace System.Windows.Forms.Calendar
             MySqlDataAdapter da = new MySqlDataAdapter("SELECT p17, p18 FROM ParamApp", MainForm.MySQLConnectionStr);
             // Hors connexion (base du salon injoignable), le double-clic n'ouvre rien.
             try { da.Fill(table); } catch (MySqlException) { return; }
-            float tps = ParseTaux(table.Rows[0].ItemArray[0].ToString());
-            float tvq = ParseTaux(table.Rows[0].ItemArray[1].ToString());
+            MainForm mainForm = (MainForm)FindForm();
+            float tps = mainForm.getFloatFromStr(table.Rows[0].ItemArray[0].ToString());
+            float tvq = mainForm.getFloatFromStr(table.Rows[0].ItemArray[1].ToString());
 
             if (item != null)
                 openFormItem(item.IdItem, idToiletteur, "Modification du RDV", item.StartDate, item.EndDate, tps, tvq);
             else
                 openFormItem(0, idToiletteur, "Nouveau RDV", SelectedElementStart.Date, SelectionEndTime, tps, tvq);
-        }
-
-        /// <summary>Rates are stored as text with a comma or a dot.</summary>
-        static float ParseTaux(string s)
-        {
-            return float.Parse(s.Trim().Replace(",", "."), CultureInfo.InvariantCulture);
         }
 
         /// <summary>Items whose text holds the smart-searched phone as 999.999.9999.</summary>

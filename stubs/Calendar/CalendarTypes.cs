@@ -128,11 +128,8 @@ namespace System.Windows.Forms.Calendar
         public CalendarDay CalendarDay { get; private set; }
     }
 
-    /// <summary>Raised when the view changes: the handler places the items of DateStart..DateEnd.</summary>
+    /// <summary>Raised when the view changes: the handler places the items of the new view.</summary>
     public class CalendarLoadEventArgs : EventArgs
     {
-        public CalendarLoadEventArgs(DateTime dateStart, DateTime dateEnd) { DateStart = dateStart; DateEnd = dateEnd; }
-        public DateTime DateStart { get; private set; }
-        public DateTime DateEnd { get; private set; }
     }
 }
