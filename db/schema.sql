@@ -178,13 +178,14 @@ CREATE TABLE TypeModeleHoraire (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- Schedule templates; idToiletteur -1 = shared by every groomer. Names are unique: the code
--- reports a failed insert/rename as a name already taken.
+-- reports a failed insert/rename as a name already taken. The key is on a prefix so that the
+-- unordered list reads templates in creation order (the new one last), not by name.
 CREATE TABLE ModeleHoraire (
   idModeleHoraire INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   nomModele       VARCHAR(100) NOT NULL,
   typeModele      INT NOT NULL DEFAULT 1,
   idToiletteur    INT NOT NULL DEFAULT -1,
-  UNIQUE KEY (nomModele)
+  UNIQUE KEY (nomModele(60))
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE ModeleHoraireItem (

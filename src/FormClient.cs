@@ -242,10 +242,15 @@ namespace AlleRex
         private void btn_save_Click(object sender, EventArgs e)
         {
             // As in FormToiletteur: an empty number is accepted, any other must be 10 digits
-            // long (the key filter lets only digits in).
+            // long (the key filter lets only digits in). One number at least is needed: the smart
+            // search reads 10 digits of every client.
             if ((tx_telMaison.Text.Length != 10 && tx_telMaison.Text != "") || (tx_telCell.Text.Length != 10 && tx_telCell.Text != ""))
             {
                 MessageBox.Show("téléphone invalide");
+            }
+            else if (tx_telMaison.Text == "" && tx_telCell.Text == "")
+            {
+                MessageBox.Show("téléphone requis");
             }
             else
             {

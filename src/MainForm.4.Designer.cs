@@ -461,7 +461,7 @@ namespace AlleRex
             * MainForm 
             */
             this.AutoScaleDimensions = new SizeF(8F, 16F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.Purple;
             this.ClientSize = new Size(1344, 846);
             this.Controls.Add((Control)this.tab_main);

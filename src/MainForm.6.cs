@@ -453,7 +453,10 @@ namespace AlleRex
 		
 		void dg_race_CellBeginEdit(object sender, System.Windows.Forms.DataGridViewCellCancelEventArgs e)
 		{
-			
+			if (e.ColumnIndex == 5 || e.ColumnIndex == 6)
+			{
+				_oldValue = dg_race.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+			}
 		}
 		void dg_soins_CellMouseDoubleClick(object sender,System.Windows.Forms.DataGridViewCellMouseEventArgs e)
 		{

@@ -278,6 +278,7 @@ namespace AlleRex
                     if (pwd != tx_password.Text)
                     {
                         tab_main.SelectedIndex = PREVIOUS_TAB;
+                        e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
                     }
@@ -286,6 +287,7 @@ namespace AlleRex
                 else if (_typeCompteSession == USER)
                 {
                     tab_main.SelectedIndex = PREVIOUS_TAB;
+                    e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
@@ -305,6 +307,7 @@ namespace AlleRex
                     if (pwd != tx_password.Text)
                     {
                         tab_main.SelectedIndex = PREVIOUS_TAB;
+                        e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
                     }
@@ -312,6 +315,7 @@ namespace AlleRex
                 else if (_typeCompteSession == USER)
                 {
                     tab_main.SelectedIndex = PREVIOUS_TAB;
+                    e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
@@ -331,6 +335,7 @@ namespace AlleRex
                     if (pwd != tx_password.Text)
                     {
                         tab_main.SelectedIndex = PREVIOUS_TAB;
+                        e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
                     }
@@ -338,6 +343,7 @@ namespace AlleRex
                 else if (_typeCompteSession == USER)
                 {
                     tab_main.SelectedIndex = PREVIOUS_TAB;
+                    e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
@@ -358,6 +364,7 @@ namespace AlleRex
                     if (pwd != tx_password.Text)
                     {
                         tab_main.SelectedIndex = PREVIOUS_TAB;
+                        e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
                     }
@@ -365,6 +372,7 @@ namespace AlleRex
                 else if (_typeCompteSession == USER)
                 {
                     tab_main.SelectedIndex = PREVIOUS_TAB;
+                    e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
@@ -384,6 +392,7 @@ namespace AlleRex
                     if (pwd != tx_password.Text)
                     {
                         tab_main.SelectedIndex = PREVIOUS_TAB;
+                        e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
                     }
@@ -391,6 +400,7 @@ namespace AlleRex
                 else if (_typeCompteSession == USER)
                 {
                     tab_main.SelectedIndex = PREVIOUS_TAB;
+                    e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
@@ -410,6 +420,7 @@ namespace AlleRex
                     if (pwd != tx_password.Text)
                     {
                         tab_main.SelectedIndex = PREVIOUS_TAB;
+                        e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
                     }
@@ -417,6 +428,7 @@ namespace AlleRex
                 else if (_typeCompteSession == USER)
                 {
                     tab_main.SelectedIndex = PREVIOUS_TAB;
+                    e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }

@@ -351,6 +351,9 @@ namespace AlleRex.Tests
                 Assert.NotNull(Item(cal2, rdvA));
                 Assert.Null(Item(cal2, rdvB));
                 Assert.NotNull(Item(cal3, rdvB));
+                // Each calendar hides the next one's time column, and none of its items.
+                cal3.ItemAt(Point.Empty);
+                Assert.True(cal3.Left + C<List<Rectangle>>(Item(cal3, rdvB), "Rects")[0].Left >= cal2.Right);
                 Clic(f, "btn_multiCalendarNext_Click");
                 vue(jour.AddDays(1));
                 Assert.NotNull(Item(cal2, lendemain));

@@ -79,6 +79,7 @@ namespace AlleRex.Tests
                     Assert.True(Prive.Champ<Label>(form, "lbl_offline").Visible);
                     var liste = Prive.Champ<ListBox>(form, "list_toiletteur");
                     Assert.Equal(new object[] { "Julie", "Marc" }, new List<object>(liste.Items.Cast<object>()).ToArray());
+                    Assert.True(liste.Height >= liste.ItemHeight, "list_toiletteur: " + liste.Bounds);
                     var calendrier = Prive.Champ<System.Windows.Forms.Calendar.Calendar>(form, "calendar1");
                     Assert.Contains(calendrier.Items, i => i.Text == "RDV de la copie" && i.StartDate == DateTime.Today.AddHours(9));
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Calendar;
@@ -91,9 +92,13 @@ namespace AlleRex.Tests
                 Menu(mf, cal, -3, "noteSupplémentaireToolStripMenuItem_Click", Noter("Pause dîner"));
                 Assert.Contains("Pause dîner", Texte(cal, -3));
 
-                // A day note added from the empty-cell menu, then edited from its own menu.
-                Prive.Fixer(cal, "selAnchor", cal.Days[4]);
-                Prive.Fixer(cal, "selEnd", cal.Days[4]);
+                // A day note added from the menu of a right-click on the day's header, then edited from its own menu.
+                cal.ItemAt(Point.Empty);
+                Rectangle entete = Prive.Champ<Rectangle[]>(cal, "headerRects")[4];
+                foreach (string souris in new[] { "OnMouseDown", "OnMouseUp" })
+                    Prive.Appel(cal, souris, new MouseEventArgs(MouseButtons.Right, 1, entete.X + 5, entete.Y + 5, 0));
+                Assert.True(Prive.Champ<ContextMenuStrip>(mf, "menu1").Visible);
+                Prive.Champ<ContextMenuStrip>(mf, "menu1").Close();
                 Prive.Appel(mf, "NoteJournee_Click", null, EventArgs.Empty);
                 vu = Menu(mf, cal, -99, "noteDuJourToolStripMenuItem_Click", Noter("Fermé à midi"));
                 Assert.StartsWith("Note du jour", vu);
@@ -106,26 +111,33 @@ namespace AlleRex.Tests
         [Fact]
         public void Job27_OngletsRestreints()
         {
+            Base.Exec("INSERT INTO Toiletteur (prenomToiletteur, nomToiletteur) VALUES ('Xd27Léa', 'Test')");
             Ui.Executer(() =>
             {
-                var mf = Principal();
+                var mf = (MainForm)Prive.Appel(new JobsHoraireTests(), "Demarrer", (string)null);
+                mf.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), mf, "Form1_Load"); // no licence prompt
+                mf.Show();
                 var tab = Prive.Champ<TabControl>(mf, "tab_main");
                 Prive.Champ<TextBox>(mf, "tx_password").Text = "secret";
+                // From the Horaire tab, a click on the Clients tab: the tab then selected, and whether the Clients page shows.
                 Func<string, string, string> essai = (compte, mdp) =>
                 {
                     Prive.Fixer(mf, "_typeCompteSession", Prive.Champ<object>(mf, compte));
-                    tab.SelectedIndex = 1;
-                    var textes = Ui.AvecDialogues(
-                        () => Prive.Appel(mf, "tab_main_Selecting", tab, new TabControlCancelEventArgs(tab.TabPages[2], 2, false, TabControlAction.Selecting)),
+                    tab.SelectedIndex = 0;
+                    var textes = Ui.AvecDialogues(() => tab.SelectedIndex = 2,
                         d => { if (d is adminPasswordDialog) { Prive.Champ<TextBox>(d, "tx_password").Text = mdp; Sauver(d); } else d.Close(); });
-                    return textes.Count + ":" + tab.SelectedIndex + ":" + string.Join("|", textes);
+                    return textes.Count + ":" + tab.SelectedIndex + ":" + tab.TabPages[2].Visible + ":" + string.Join("|", textes);
                 };
-                Assert.StartsWith("1:1:", essai("PUBLIC", "secret"));
-                Assert.Contains("Accès refusé", essai("PUBLIC", "faux"));
-                Assert.StartsWith("2:0:", essai("PUBLIC", "faux"));
-                string refus = essai("USER", "secret");
-                Assert.StartsWith("1:0:", refus);
-                Assert.Contains("pas les droits", refus);
+                try
+                {
+                    Assert.StartsWith("1:2:True:", essai("PUBLIC", "secret"));
+                    Assert.Contains("Accès refusé", essai("PUBLIC", "faux"));
+                    Assert.StartsWith("2:0:False:", essai("PUBLIC", "faux"));
+                    string refus = essai("USER", "secret");
+                    Assert.StartsWith("1:0:False:", refus);
+                    Assert.Contains("pas les droits", refus);
+                }
+                finally { mf.Dispose(); }
             });
         }
 

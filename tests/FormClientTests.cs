@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AlleRex.Tests
 {
-    /// <summary>Job 11: la fiche client (nouveau client, client existant, téléphone refusé).</summary>
+    /// <summary>Job 11: la fiche client (nouveau client, client existant, téléphone refusé ou manquant).</summary>
     public class FormClientTests
     {
         static FormClient Ouvrir(long idClient, long idAnimal)
@@ -69,8 +69,12 @@ namespace AlleRex.Tests
                 var f = Ouvrir(0, 0);
                 Texte(f, "tx_nom", "Mauvais"); Texte(f, "tx_telMaison", "514555");
                 textes = Ui.AvecDialogues(() => Prive.Appel(f, "btn_save_Click", null, EventArgs.Empty));
+                // With neither phone, the smart search could not read the client's number.
+                Texte(f, "tx_telMaison", "");
+                textes.AddRange(Ui.AvecDialogues(() => Prive.Appel(f, "btn_save_Click", null, EventArgs.Empty)));
             });
-            Assert.Contains(textes, t => t.Contains("téléphone invalide"));
+            Assert.Contains("téléphone invalide", textes[0]);
+            Assert.Contains("téléphone requis", textes[1]);
             Assert.Equal(0L, Convert.ToInt64(Base.Valeur("SELECT COUNT(*) FROM Client WHERE nomClient='Mauvais'")));
         }
     }

@@ -24,12 +24,17 @@ namespace AlleRex.Tests
         static int Chien() { return Convert.ToInt32(Base.Valeur("SELECT idEspece FROM Espece WHERE nomCourt='Chien'")); }
 
         /// <summary>A grid edit as the grid raises it: the cell's new value, CellEndEdit, then the dirty-state change that saves.</summary>
-        static void Editer(MainForm f, string grille, DataGridViewRow ligne, int col, object valeur)
+        /// <summary>A cell edit as the grid raises it; the texts of the boxes it opens.</summary>
+        static List<string> Editer(MainForm f, string grille, DataGridViewRow ligne, int col, object valeur)
         {
             ligne.Selected = true;
+            Prive.Appel(f, grille + "_CellBeginEdit", null, new DataGridViewCellCancelEventArgs(col, ligne.Index));
             ligne.Cells[col].Value = valeur;
-            Prive.Appel(f, grille + "_CellEndEdit", null, new DataGridViewCellEventArgs(col, ligne.Index));
-            Prive.Appel(f, grille + "_CurrentCellDirtyStateChanged", null, EventArgs.Empty);
+            return Ui.AvecDialogues(() =>
+            {
+                Prive.Appel(f, grille + "_CellEndEdit", null, new DataGridViewCellEventArgs(col, ligne.Index));
+                Prive.Appel(f, grille + "_CurrentCellDirtyStateChanged", null, EventArgs.Empty);
+            });
         }
 
         [Fact]
@@ -207,6 +212,8 @@ namespace AlleRex.Tests
 
                 Editer(f, "dg_race", ligne, 5, "30");
                 Assert.Equal("2h00", ligne.Cells[7].Value);
+                Assert.Contains("Format invalide", Editer(f, "dg_race", ligne, 6, "abc").Single());
+                Assert.Equal("5,00", ligne.Cells[6].Value);
                 Editer(f, "dg_race", ligne, 3, "XBG");
                 Assert.Equal("2h30 60", ligne.Cells[7].Value + " " + ligne.Cells[8].Value);
 

@@ -197,6 +197,8 @@ namespace AlleRex.Tests
         public void Job24_OngletModelesHoraire()
         {
             long t = Toiletteur("Xh24Ugo");
+            // Listed after "Nouveau modèle" by name: "add" must select the new template all the same.
+            Base.Exec("INSERT INTO ModeleHoraire (nomModele) VALUES ('Xh24 Semaine')");
             Ui.Executer(() =>
             {
                 var f = Demarrer("Xh24Ugo Test");

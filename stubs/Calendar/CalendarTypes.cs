@@ -21,7 +21,7 @@ namespace System.Windows.Forms.Calendar
 
     public enum CalendarItemImageAlign { North, East, South, West }
 
-    /// <summary>A selectable cell: a time row of a day (Week mode) or a whole day (Month mode).</summary>
+    /// <summary>A selectable cell: a time row of a day (Week mode) or a whole day (Month mode, or a day header).</summary>
     public interface ICalendarSelectableElement
     {
         /// <summary>Date and time at which the cell starts.</summary>
