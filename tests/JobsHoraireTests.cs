@@ -183,7 +183,7 @@ namespace AlleRex.Tests
             using (var cn = new MySql.Data.MySqlClient.MySqlConnection(Base.Connexion))
             {
                 cn.Open();
-                var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT DATEDIFF(dateJour, @l), typeCase, hreDebut, hreFin FROM CaseHoraire WHERE idToiletteur=@t ORDER BY 1, 2 DESC", cn);
+                var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT DATEDIFF(dateJour, @l), typeCase, hreDebut, hreFin FROM CaseHoraire WHERE idToiletteur=@t AND DATEDIFF(dateJour, @l) BETWEEN -1 AND 5 ORDER BY 1, 2 DESC", cn);
                 cmd.Parameters.AddWithValue("@l", lundi.ToString("yyyy-MM-dd"));
                 cmd.Parameters.AddWithValue("@t", t);
                 using (var r = cmd.ExecuteReader())
