@@ -23,8 +23,8 @@ namespace AlleRex.Tests
         static DataGridViewRow Ligne(DataGridView dg, long id) { return dg.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString().Trim() == id.ToString()); }
         static int Chien() { return Convert.ToInt32(Base.Valeur("SELECT idEspece FROM Espece WHERE nomCourt='Chien'")); }
 
-        /// <summary>A grid edit as the grid raises it: the cell's new value, CellEndEdit, then the dirty-state change that saves.</summary>
-        /// <summary>A cell edit as the grid raises it; the texts of the boxes it opens.</summary>
+        /// <summary>A grid edit as the grid raises it: CellBeginEdit, the cell's new value, CellEndEdit, then the
+        /// dirty-state change that saves. Returns the texts of the boxes it opens.</summary>
         static List<string> Editer(MainForm f, string grille, DataGridViewRow ligne, int col, object valeur)
         {
             ligne.Selected = true;
