@@ -5,5 +5,7 @@ set -e
 cd "$(dirname "$0")/.."
 bash scripts/db.sh selteto_test
 bash stubs/mail/start.sh
-export MONO_IOMAP=all
+# A large nursery keeps the GC from finalizing (and so closing) a connection that the code leaves
+# open while a test counts the server's connections.
+export MONO_IOMAP=all MONO_GC_PARAMS=nursery-size=512m
 xvfb-run -a dotnet test tests/AlleRex.Tests.csproj "$@"

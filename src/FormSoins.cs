@@ -183,30 +183,31 @@ namespace AlleRex
                     idEspece = _idEspece[i];
             }
 
-            MySqlConnection connection = new MySqlConnection(MySQLConnectionStr);
-            connection.Open();
-            MySqlCommand command = connection.CreateCommand();
-
-            command.Parameters.AddWithValue("@idSoins", idSoins);
-            command.Parameters.AddWithValue("@codeSoinsDisplay", codeSoinsDisplay);
-            command.Parameters.AddWithValue("@codeSoins", codeSoins);
-            command.Parameters.AddWithValue("@idEspece", idEspece);
-            command.Parameters.AddWithValue("@descSoins", tx_descSoins.Text.Trim());
-            command.Parameters.AddWithValue("@soinsTempsExtra", soinsTempsExtra);
-            command.Parameters.AddWithValue("@tarifExtra", tarifExtra);
-            command.Parameters.AddWithValue("@tempsAbsolu",tempsAbsolu);
-            command.Parameters.AddWithValue("@tarifAbsolu", tarifAbsolu );
-            command.Parameters.AddWithValue("@rdvWeb", dispoWeb );
-            command.Parameters.AddWithValue("@nonUtilise", nonUtilise);
-            command.Parameters.AddWithValue("@allRaces", allRaces);
-
-            //Soins ajout
-            if (idSoins == 0)
+            using (MySqlConnection connection = new MySqlConnection(MySQLConnectionStr))
             {
-                // descSoinsWeb takes the same description, and every save, insert or update,
-                // empties toiletteurs.
-                command.CommandText = "INSERT INTO Soins (codeDisplay,codeSoins,idEspece,descSoins,soinsTempsExtra,tarifExtra,tempsAbsolu,tarifAbsolu,dispoWeb,nonUtilise,descSoinsWeb,toiletteurs,allRaces) " +
-                                      "      VALUES (@codeSoinsDisplay,@codeSoins,@idEspece,@descSoins,@soinsTempsExtra,@tarifExtra, @tempsAbsolu,@tarifAbsolu,@rdvWeb,@nonUtilise,@descSoins,'',@allRaces) ";
+                connection.Open();
+                MySqlCommand command = connection.CreateCommand();
+
+                command.Parameters.AddWithValue("@idSoins", idSoins);
+                command.Parameters.AddWithValue("@codeSoinsDisplay", codeSoinsDisplay);
+                command.Parameters.AddWithValue("@codeSoins", codeSoins);
+                command.Parameters.AddWithValue("@idEspece", idEspece);
+                command.Parameters.AddWithValue("@descSoins", tx_descSoins.Text.Trim());
+                command.Parameters.AddWithValue("@soinsTempsExtra", soinsTempsExtra);
+                command.Parameters.AddWithValue("@tarifExtra", tarifExtra);
+                command.Parameters.AddWithValue("@tempsAbsolu",tempsAbsolu);
+                command.Parameters.AddWithValue("@tarifAbsolu", tarifAbsolu );
+                command.Parameters.AddWithValue("@rdvWeb", dispoWeb );
+                command.Parameters.AddWithValue("@nonUtilise", nonUtilise);
+                command.Parameters.AddWithValue("@allRaces", allRaces);
+
+                //Soins ajout
+                if (idSoins == 0)
+                {
+                    // descSoinsWeb takes the same description, and every save, insert or update,
+                    // empties toiletteurs.
+                    command.CommandText = "INSERT INTO Soins (codeDisplay,codeSoins,idEspece,descSoins,soinsTempsExtra,tarifExtra,tempsAbsolu,tarifAbsolu,dispoWeb,nonUtilise,descSoinsWeb,toiletteurs,allRaces) " +
+                                          "      VALUES (@codeSoinsDisplay,@codeSoins,@idEspece,@descSoins,@soinsTempsExtra,@tarifExtra, @tempsAbsolu,@tarifAbsolu,@rdvWeb,@nonUtilise,@descSoins,'',@allRaces) ";
             }
 
             //Soins update
@@ -218,6 +219,7 @@ namespace AlleRex
 
             command.CommandTimeout = 120;
             command.ExecuteNonQuery();
+            }
 
             // This is reached only if the write did not throw.
             DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -51,14 +51,14 @@ namespace AlleRex
                 if (float.Parse(dt.Rows[i].ItemArray[2].ToString()) < 0)
                     signeDecoutPlus = "-";
 
-                // The time's minus is stripped before floatToTime, and the sign is prefixed
+                // The minus of the price and of the time is stripped, and the sign is prefixed
                 // instead: -0.5 shows as "-" plus floatToTime("0.5").
                 if (float.Parse(dt.Rows[i].ItemArray[3].ToString()) < 0)
                     signeDecoutTempsPlus = "-";
 
 
                 descItem = dt.Rows[i].ItemArray[1].ToString() +
-                           "\t(" + signeDecoutPlus + dt.Rows[i].ItemArray[2].ToString() + "$ / " + signeDecoutTempsPlus + MainForm.floatToTime(dt.Rows[i].ItemArray[3].ToString().Replace("-","")) + ")  " +
+                           "\t(" + signeDecoutPlus + dt.Rows[i].ItemArray[2].ToString().Replace("-","") + "$ / " + signeDecoutTempsPlus + MainForm.floatToTime(dt.Rows[i].ItemArray[3].ToString().Replace("-","")) + ")  " +
                            dt.Rows[i].ItemArray[4].ToString();
 
 
@@ -130,16 +130,18 @@ namespace AlleRex
                     soins += _list_codeSoins[i];
             }
 
-            MySqlConnection connection = new MySqlConnection(MySQLConnectionStr);
-            connection.Open();
-            MySqlCommand command = connection.CreateCommand();
-            command.CommandText = "UPDATE Race SET soins=@soins WHERE idRace=@idRace ";
-            command.Parameters.AddWithValue("@idRace", _idRace);
-            command.Parameters.AddWithValue("@soins", soins );
+            using (MySqlConnection connection = new MySqlConnection(MySQLConnectionStr))
+            {
+                connection.Open();
+                MySqlCommand command = connection.CreateCommand();
+                command.CommandText = "UPDATE Race SET soins=@soins WHERE idRace=@idRace ";
+                command.Parameters.AddWithValue("@idRace", _idRace);
+                command.Parameters.AddWithValue("@soins", soins );
 
 
-            command.CommandTimeout = 120;
-            command.ExecuteNonQuery();
+                command.CommandTimeout = 120;
+                command.ExecuteNonQuery();
+            }
 
             Cursor.Current = Cursors.Default;
             DialogResult = System.Windows.Forms.DialogResult.OK;

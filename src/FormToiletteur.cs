@@ -96,8 +96,8 @@ namespace AlleRex
                 for (int i = 0; i < count; i++)
                 {
                     // Tailles holds each accepted size code followed by ";", for example "P;M;". A
-                    // code is checked when that code plus ";" appears in the string.
-                    if (tailles.Contains(_list_codeTaille[i] + ";"))
+                    // code is checked when ";" plus that code plus ";" appears in ";" + Tailles.
+                    if ((";" + tailles).Contains(";" + _list_codeTaille[i] + ";"))
                     {
                         list_taille.SetItemChecked(i, true);
                     }
@@ -130,20 +130,22 @@ namespace AlleRex
                         tailles = tailles + _list_codeTaille[i] + ";";
                     }
                 }
-                MySqlConnection cnn = new MySqlConnection(MySQLConnectionStr);
-                cnn.Open();
-                MySqlCommand cmd = cnn.CreateCommand();
-                cmd.CommandText = "UPDATE Toiletteur SET prenomToiletteur=@prenom, nomToiletteur=@nom, telCell=@telCell, blocHoraire=@blocHoraire, actif=@actif, Tailles=@tailles WHERE idToiletteur=@idToiletteur";
-                cmd.Parameters.AddWithValue("@idToiletteur", _idToiletteur);
-                cmd.Parameters.AddWithValue("@prenom", tx_prenom.Text);
-                cmd.Parameters.AddWithValue("@nom", tx_nom.Text);
-                cmd.Parameters.AddWithValue("@telCell", tx_telCell.Text);
-                // Minutes are converted back to hours for storage, so 45 becomes 0.75.
-                cmd.Parameters.AddWithValue("@blocHoraire", float.Parse(tx_blocHoraire.Text) / 60);
-                cmd.Parameters.AddWithValue("@actif", cb_actifToiletteur.Checked);
-                cmd.Parameters.AddWithValue("@tailles", tailles);
-                cmd.CommandTimeout = 120;
-                cmd.ExecuteNonQuery();
+                using (MySqlConnection cnn = new MySqlConnection(MySQLConnectionStr))
+                {
+                    cnn.Open();
+                    MySqlCommand cmd = cnn.CreateCommand();
+                    cmd.CommandText = "UPDATE Toiletteur SET prenomToiletteur=@prenom, nomToiletteur=@nom, telCell=@telCell, blocHoraire=@blocHoraire, actif=@actif, Tailles=@tailles WHERE idToiletteur=@idToiletteur";
+                    cmd.Parameters.AddWithValue("@idToiletteur", _idToiletteur);
+                    cmd.Parameters.AddWithValue("@prenom", tx_prenom.Text);
+                    cmd.Parameters.AddWithValue("@nom", tx_nom.Text);
+                    cmd.Parameters.AddWithValue("@telCell", tx_telCell.Text);
+                    // Minutes are converted back to hours for storage, so 45 becomes 0.75.
+                    cmd.Parameters.AddWithValue("@blocHoraire", float.Parse(tx_blocHoraire.Text) / 60);
+                    cmd.Parameters.AddWithValue("@actif", cb_actifToiletteur.Checked);
+                    cmd.Parameters.AddWithValue("@tailles", tailles);
+                    cmd.CommandTimeout = 120;
+                    cmd.ExecuteNonQuery();
+                }
                 Cursor.Current = Cursors.Default;
                 // OK tells the caller that the row was written.
                 DialogResult = DialogResult.OK;

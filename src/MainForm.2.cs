@@ -161,6 +161,7 @@ namespace AlleRex
             conn_commande.CommandText = "UPDATE CaseHoraire SET dateChangementStatut=NOW(), idStatut=99, modifiePar='win' WHERE idCaseHoraire=@idCaseHoraire";
             conn_commande.CommandTimeout = 120;
             conn_commande.ExecuteNonQuery();
+            conn.Close();
             
             _items.Remove(e.Item);
         }
@@ -942,6 +943,7 @@ namespace AlleRex
 
                 }
             }
+            conn.Close();
         }
 
         private void nonRejoignableToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1023,8 +1025,8 @@ namespace AlleRex
                 ds.Fill(table);
                 int r = table.Rows.Count;
 
-                // If floatToTime throws for a row, this keeps the value from the previous row, or
-                // "0h00" for the first row.
+                // If floatToTime throws for a row (no time, or a null sum), the row shows the raw
+                // text.
                 string tempWithExtraMinute = "0h00";
                 for (int i = 0; i < r; i++)
                 {
@@ -1032,7 +1034,8 @@ namespace AlleRex
                     // list_smartSearchAnimal. setSmartSearchCalendar reads them by that list's
                     // SelectedIndex, so the three must be filled in the same order.
                     _smartSearchIdAnimal.Add(table.Rows[i].ItemArray[3].ToString());
-                    _smartSearchTelClient.Add(table.Rows[i].ItemArray[0].ToString().Substring(0, 10));
+                    string tel = table.Rows[i].ItemArray[0].ToString();
+                    _smartSearchTelClient.Add(tel.Length > 10 ? tel.Substring(0, 10) : tel);
 
                     try
                     {
@@ -1075,6 +1078,8 @@ namespace AlleRex
                 // the calendars at once.
                 _smartSearchIdAnimal.Add("0");
                 _smartSearchTelClient.Add(tx_smartSearch.Text);
+                list_smartSearchAnimal.Items.Clear();
+                list_smartSearchAnimal2.Items.Clear();
 
                 setSmartSearchCalendar(calend);
 

@@ -103,6 +103,7 @@ namespace AlleRex
                     }
                 }
             }
+            conn.Close();
             Cursor.Current = Cursors.Default;
         }
         public String getMoneyFormat(string strfloat)
@@ -203,6 +204,7 @@ namespace AlleRex
                     cmd.CommandText = "UPDATE CaseHoraire SET dateChangementStatut=NOW(), idStatut=@idStatut, modifiePar='win' WHERE idCaseHoraire=@idCaseHoraire and typeCase>0 ";
                     cmd.CommandTimeout = 120;
                     cmd.ExecuteNonQuery();
+                    conn.Close();
                 }
                 else
                 {
@@ -494,9 +496,10 @@ namespace AlleRex
 
         private void dg_client_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            // The id is read from the first column of the clicked row; a click on the header
+            // (RowIndex -1) opens nothing.
+            if (e.RowIndex < 0) return;
             var frm = new FormClient();
-            // The id is read from the first column of the clicked row. A click on the header, with
-            // RowIndex -1, throws here.
             frm.setIdClient(long.Parse(this.dg_client.Rows[e.RowIndex].Cells[0].Value.ToString()));
             frm.setIdAnimal(0);
             frm.setListsToiletteur(_list_idToiletteur, _list_nomToiletteur);
@@ -546,10 +549,11 @@ namespace AlleRex
 
         private void calendar1_MouseMove(object sender, MouseEventArgs e)
         {
-            // A new Tick handler is added on every mouse move, so the handler count keeps growing,
-            // while the tooltips clear 150 ms after the last movement.
+            // The Tick handler is added once (removed before each add), and the tooltips clear
+            // 150 ms after the last movement.
             ToolTipTimer.Interval = 150;
             ToolTipTimer.Start();
+            ToolTipTimer.Tick -= new EventHandler(TimerEventProcessor);
             ToolTipTimer.Tick += new EventHandler(TimerEventProcessor);
         }
 
@@ -590,6 +594,7 @@ namespace AlleRex
 
         private void dg_toiletteur_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return; // column header
             var frm = new FormToiletteur();
             frm.SetIdToiletteur(int.Parse(dg_toiletteur.Rows[e.RowIndex].Cells[0].Value.ToString()));
             if (frm.ShowDialog() == DialogResult.OK)

@@ -60,6 +60,7 @@ namespace AlleRex
           cmd.ExecuteNonQuery();
         }
       }
+      connection.Close();
     }
     
     
@@ -116,27 +117,30 @@ namespace AlleRex
         }
 
 
-        MySqlConnection connection = new MySqlConnection(MySQLConnectionStr);
-        connection.Open();
+        using (MySqlConnection connection = new MySqlConnection(MySQLConnectionStr))
+        {
+          connection.Open();
 
-        MySqlCommand cmd = connection.CreateCommand();
-        cmd.Parameters.AddWithValue("@idRace", idRace);
-        cmd.Parameters.AddWithValue("@nomFr", nomFr);
-        cmd.Parameters.AddWithValue("@nomEn", nomEn);
-        cmd.Parameters.AddWithValue("@idTaille", idTaille);
-        cmd.Parameters.AddWithValue("@idEspece", idEspece);
-        cmd.Parameters.AddWithValue("@tempsExtra", tempsExtra);
-        cmd.Parameters.AddWithValue("@tarifExtra", tarifExtra);
-        cmd.Parameters.AddWithValue("@actif", actif);
+          MySqlCommand cmd = connection.CreateCommand();
+          cmd.Parameters.AddWithValue("@idRace", idRace);
+          cmd.Parameters.AddWithValue("@nomFr", nomFr);
+          cmd.Parameters.AddWithValue("@nomEn", nomEn);
+          cmd.Parameters.AddWithValue("@idTaille", idTaille);
+          cmd.Parameters.AddWithValue("@idEspece", idEspece);
+          cmd.Parameters.AddWithValue("@tempsExtra", tempsExtra);
+          cmd.Parameters.AddWithValue("@tarifExtra", tarifExtra);
+          cmd.Parameters.AddWithValue("@actif", actif);
 
-        cmd.CommandText = "UPDATE Race SET nomFr=@nomFr, nomEn=@nomEn, idTaille=@idTaille, idEspece=@idEspece, " +
-                          "soinsTempsExtra=@tempsExtra, tarifExtra=@tarifExtra, actif=@actif WHERE idRace=@idRace";
-        cmd.CommandTimeout = 120;
-        cmd.ExecuteNonQuery();
+          cmd.CommandText = "UPDATE Race SET nomFr=@nomFr, nomEn=@nomEn, idTaille=@idTaille, idEspece=@idEspece, " +
+                            "soinsTempsExtra=@tempsExtra, tarifExtra=@tarifExtra, actif=@actif WHERE idRace=@idRace";
+          cmd.CommandTimeout = 120;
+          cmd.ExecuteNonQuery();
+        }
 
       }
       catch
       {
+        MessageBox.Show("Échec de sauvegarde");
       }
 
       Cursor.Current = Cursors.Default;
@@ -144,9 +148,9 @@ namespace AlleRex
 
     private void dg_race_CurrentCellDirtyStateChanged(object sender, System.EventArgs e)
     {
-      // Saves on every dirty-state change of the current cell, so each edit is written straight to
-      // the database.
-      updateRaceById();
+      // Saves when the current cell's edit is committed (no longer dirty), so the new value is
+      // written straight to the database.
+      if (!dg_race.IsCurrentCellDirty) updateRaceById();
     }
 
     private void vsb1_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
@@ -344,53 +348,61 @@ namespace AlleRex
     
     private void dg_taille_CurrentCellDirtyStateChanged(object sender, System.EventArgs e)
     {
-      updateTailleById();
+      if (!dg_taille.IsCurrentCellDirty) updateTailleById();
     }
 
     private void updateTailleById()
     {
       Cursor.Current = Cursors.WaitCursor;
 
-      // Unlike the race update, nothing here catches errors. An empty selection or an unparsable
-      // cell throws to the caller.
-      int row = dg_taille.SelectedRows[0].Index;
-
-      long idTaille = Int64.Parse(dg_taille.Rows[row].Cells[0].Value.ToString());
-      string espece = dg_taille.Rows[row].Cells[1].Value.ToString();
-      string desc = dg_taille.Rows[row].Cells[2].Value.ToString();
-      string code = dg_taille.Rows[row].Cells[3].Value.ToString();
-      // Minutes are stored as hours: 45 becomes 0.75.
-      float tempsExtra = (float.Parse(dg_taille.Rows[row].Cells[4].Value.ToString().Replace(".", ","))) / 60;
-      float tarifExtra = float.Parse(dg_taille.Rows[row].Cells[5].Value.ToString().Replace(".", ","));
-      // Cell 6 holds the active flag; only the text "true", in any case, counts as true.
-      bool actif = dg_taille.Rows[row].Cells[6].Value.ToString().ToUpper() == "TRUE";
-
-      int nb = _idEspece.Count;
-      int idEspece = 0;
-
-      for (int i = 0; i < nb; i++)
+      // As in the race update, an empty selection or an unparsable cell shows a failure message.
+      try
       {
-        if (espece == _espece[i])
+        int row = dg_taille.SelectedRows[0].Index;
+
+        long idTaille = Int64.Parse(dg_taille.Rows[row].Cells[0].Value.ToString());
+        string espece = dg_taille.Rows[row].Cells[1].Value.ToString();
+        string desc = dg_taille.Rows[row].Cells[2].Value.ToString();
+        string code = dg_taille.Rows[row].Cells[3].Value.ToString();
+        // Minutes are stored as hours: 45 becomes 0.75.
+        float tempsExtra = (float.Parse(dg_taille.Rows[row].Cells[4].Value.ToString().Replace(".", ","))) / 60;
+        float tarifExtra = float.Parse(dg_taille.Rows[row].Cells[5].Value.ToString().Replace(".", ","));
+        // Cell 6 holds the active flag; only the text "true", in any case, counts as true.
+        bool actif = dg_taille.Rows[row].Cells[6].Value.ToString().ToUpper() == "TRUE";
+
+        int nb = _idEspece.Count;
+        int idEspece = 0;
+
+        for (int i = 0; i < nb; i++)
         {
-          idEspece = _idEspece[i];
+          if (espece == _espece[i])
+          {
+            idEspece = _idEspece[i];
+          }
+        }
+
+        using (MySqlConnection connection = new MySqlConnection(MySQLConnectionStr))
+        {
+          connection.Open();
+
+          MySqlCommand cmd = connection.CreateCommand();
+          cmd.Parameters.AddWithValue("@idTaille", idTaille);
+          cmd.Parameters.AddWithValue("@descTaille", desc);
+          cmd.Parameters.AddWithValue("@code", code);
+          cmd.Parameters.AddWithValue("@idEspece", idEspece);
+          cmd.Parameters.AddWithValue("@soinsTemps", tempsExtra);
+          cmd.Parameters.AddWithValue("@tarif", tarifExtra);
+          cmd.Parameters.AddWithValue("@actif", actif);
+
+          cmd.CommandText = "UPDATE Taille SET descTaille=@descTaille, code=@code, idEspece=@idEspece, soinsTemps=@soinsTemps, tarif=@tarif, actif=@actif WHERE idTaille=@idTaille";
+          cmd.CommandTimeout = 120;
+          cmd.ExecuteNonQuery();
         }
       }
-
-      MySqlConnection connection = new MySqlConnection(MySQLConnectionStr);
-      connection.Open();
-
-      MySqlCommand cmd = connection.CreateCommand();
-      cmd.Parameters.AddWithValue("@idTaille", idTaille);
-      cmd.Parameters.AddWithValue("@descTaille", desc);
-      cmd.Parameters.AddWithValue("@code", code);
-      cmd.Parameters.AddWithValue("@idEspece", idEspece);
-      cmd.Parameters.AddWithValue("@soinsTemps", tempsExtra);
-      cmd.Parameters.AddWithValue("@tarif", tarifExtra);
-      cmd.Parameters.AddWithValue("@actif", actif);
-
-      cmd.CommandText = "UPDATE Taille SET descTaille=@descTaille, code=@code, idEspece=@idEspece, soinsTemps=@soinsTemps, tarif=@tarif, actif=@actif WHERE idTaille=@idTaille";
-      cmd.CommandTimeout = 120;
-      cmd.ExecuteNonQuery();
+      catch
+      {
+        MessageBox.Show("Échec de sauvegarde");
+      }
 
       Cursor.Current = Cursors.Default;
     }
@@ -669,19 +681,21 @@ namespace AlleRex
           idToiletteur = _list_idToiletteur[list_horaireToiletteur.SelectedIndex - 1];
         }
 
-        MySqlConnection connection = new MySqlConnection(MySQLConnectionStr);
-        connection.Open();
+        using (MySqlConnection connection = new MySqlConnection(MySQLConnectionStr))
+        {
+          connection.Open();
 
-        MySqlCommand cmd = connection.CreateCommand();
+          MySqlCommand cmd = connection.CreateCommand();
 
-        cmd.Parameters.AddWithValue("@idModeleHoraire", _idModeleHoraire[list_modeleHoraire.SelectedIndex]);
-        cmd.Parameters.AddWithValue("@nomModele", tx_nomModele.Text);
-        cmd.Parameters.AddWithValue("@typeModele", _idTypeModeleHoraire[list_horaireType.SelectedIndex]);
-        cmd.Parameters.AddWithValue("@idToiletteur", idToiletteur);
+          cmd.Parameters.AddWithValue("@idModeleHoraire", _idModeleHoraire[list_modeleHoraire.SelectedIndex]);
+          cmd.Parameters.AddWithValue("@nomModele", tx_nomModele.Text);
+          cmd.Parameters.AddWithValue("@typeModele", _idTypeModeleHoraire[list_horaireType.SelectedIndex]);
+          cmd.Parameters.AddWithValue("@idToiletteur", idToiletteur);
 
-        cmd.CommandText = "UPDATE ModeleHoraire SET nomModele=@nomModele, typeModele=@typeModele, idToiletteur=@idToiletteur WHERE idModeleHoraire=@idModeleHoraire";
-        cmd.CommandTimeout = 120;
-        cmd.ExecuteNonQuery();
+          cmd.CommandText = "UPDATE ModeleHoraire SET nomModele=@nomModele, typeModele=@typeModele, idToiletteur=@idToiletteur WHERE idModeleHoraire=@idModeleHoraire";
+          cmd.CommandTimeout = 120;
+          cmd.ExecuteNonQuery();
+        }
       }
       catch
       {
@@ -710,19 +724,21 @@ namespace AlleRex
       try
       {
 
-        MySqlConnection connection = new MySqlConnection(MySQLConnectionStr);
-        connection.Open();
+        using (MySqlConnection connection = new MySqlConnection(MySQLConnectionStr))
+        {
+          connection.Open();
 
-        MySqlCommand cmd = connection.CreateCommand();
-        // Every new template gets the same default name, type 2 and no groomer (-1). The catch
-        // treats a failed insert as an existing default-named template.
-        cmd.Parameters.AddWithValue("@nomModele", "Nouveau modèle");
-        cmd.Parameters.AddWithValue("@typeModele", 2);
-        cmd.Parameters.AddWithValue("@idToiletteur", -1);
+          MySqlCommand cmd = connection.CreateCommand();
+          // Every new template gets the same default name, type 2 and no groomer (-1). The catch
+          // treats a failed insert as an existing default-named template.
+          cmd.Parameters.AddWithValue("@nomModele", "Nouveau modèle");
+          cmd.Parameters.AddWithValue("@typeModele", 2);
+          cmd.Parameters.AddWithValue("@idToiletteur", -1);
 
-        cmd.CommandText = "INSERT INTO ModeleHoraire (nomModele, typeModele, idToiletteur) VALUES (@nomModele, @typeModele, @idToiletteur) ";
-        cmd.CommandTimeout = 120;
-        cmd.ExecuteNonQuery();
+          cmd.CommandText = "INSERT INTO ModeleHoraire (nomModele, typeModele, idToiletteur) VALUES (@nomModele, @typeModele, @idToiletteur) ";
+          cmd.CommandTimeout = 120;
+          cmd.ExecuteNonQuery();
+        }
       }
       catch
       {
@@ -749,15 +765,16 @@ namespace AlleRex
       cmd.CommandText = "DELETE FROM ModeleHoraireItem WHERE idModeleHoraire=@idModeleHoraire ";
       cmd.CommandTimeout = 120;
       cmd.ExecuteNonQuery();
+      connection.Close();
     }
     
     
     private void btn_deleteModeleHoraire_Click(object sender, System.EventArgs e)
     {
       DialogResult dr = MessageBox.Show("Êtes-vous sûr(e) de vouloir supprimer ce modèle? ", " SUPPRESSION D'UN MODÈLE", MessageBoxButtons.YesNo);
-      if (dr == DialogResult.Yes)
+      // Deletion uses the selected list index: with no template selected, nothing is deleted.
+      if (dr == DialogResult.Yes && list_modeleHoraire.SelectedIndex >= 0)
       {
-        // Deletion uses the selected list index, so a template must be selected.
         deleteModeleHoraire(_idModeleHoraire[list_modeleHoraire.SelectedIndex]);
         fillListModeleHoraire();
         clearModeleHoraire();
@@ -893,6 +910,7 @@ namespace AlleRex
                         "VALUES (@idModeleHoraire, @hreDebut, @hreFin, @jourSemaine, @typeCase) ";
       cmd.CommandTimeout = 120;
       cmd.ExecuteNonQuery();
+      connection.Close();
 
       // LastInsertedId is the auto-increment id of the new ModeleHoraireItem row.
       return Int32.Parse(cmd.LastInsertedId.ToString());

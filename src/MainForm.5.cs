@@ -118,6 +118,7 @@ namespace AlleRex
             mysqlCmd.CommandText = "DELETE FROM ModeleHoraireItem WHERE idModeleHoraireItem=@idModeleHoraireItem ";
             mysqlCmd.CommandTimeout = 120;
             mysqlCmd.ExecuteNonQuery();
+            mysqlCon.Close();
 
 
 
@@ -125,6 +126,8 @@ namespace AlleRex
 
         private void dg_horaireItem_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
+            // Saves once the edit is committed (no longer dirty), so the new value is read.
+            if (dg_horaireItem.IsCurrentCellDirty) return;
             try
             {
                 int current_row = dg_horaireItem.SelectedRows[0].Index;
@@ -184,19 +187,21 @@ namespace AlleRex
 
 
 
-                MySqlConnection mysqlCon = new MySqlConnection(MySQLConnectionStr);
-                mysqlCon.Open();
-                MySqlCommand mysqlCmd = mysqlCon.CreateCommand();
+                using (MySqlConnection mysqlCon = new MySqlConnection(MySQLConnectionStr))
+                {
+                    mysqlCon.Open();
+                    MySqlCommand mysqlCmd = mysqlCon.CreateCommand();
 
-                mysqlCmd.Parameters.AddWithValue("@idModeleHoraireItem", idModeleHoraireItem);
-                mysqlCmd.Parameters.AddWithValue("@hreDebut", itemHreDebut);
-                mysqlCmd.Parameters.AddWithValue("@hreFin", itemHreFin);
-                mysqlCmd.Parameters.AddWithValue("@typeCase", itemIdTypeCase);
-                mysqlCmd.Parameters.AddWithValue("@jourSemaine", itemIdJourSemaine);
+                    mysqlCmd.Parameters.AddWithValue("@idModeleHoraireItem", idModeleHoraireItem);
+                    mysqlCmd.Parameters.AddWithValue("@hreDebut", itemHreDebut);
+                    mysqlCmd.Parameters.AddWithValue("@hreFin", itemHreFin);
+                    mysqlCmd.Parameters.AddWithValue("@typeCase", itemIdTypeCase);
+                    mysqlCmd.Parameters.AddWithValue("@jourSemaine", itemIdJourSemaine);
 
-                mysqlCmd.CommandText = "UPDATE ModeleHoraireItem SET hreDebut=@hreDebut, hreFin=@hreFin, typeCase=@typeCase, jourSemaine=@jourSemaine WHERE idModeleHoraireItem=@idModeleHoraireItem";
-                mysqlCmd.CommandTimeout = 120;
-                mysqlCmd.ExecuteNonQuery();
+                    mysqlCmd.CommandText = "UPDATE ModeleHoraireItem SET hreDebut=@hreDebut, hreFin=@hreFin, typeCase=@typeCase, jourSemaine=@jourSemaine WHERE idModeleHoraireItem=@idModeleHoraireItem";
+                    mysqlCmd.CommandTimeout = 120;
+                    mysqlCmd.ExecuteNonQuery();
+                }
 
 
 
@@ -206,6 +211,7 @@ namespace AlleRex
             }
             catch
             {
+                MessageBox.Show("Échec de sauvegarde");
             }
             Cursor.Current = Cursors.Default;
 
@@ -258,32 +264,34 @@ namespace AlleRex
 
 
 
-                    MySqlConnection mysqlCon = new MySqlConnection(MySQLConnectionStr);
-                    mysqlCon.Open();
-                    MySqlCommand mysqlCmd = mysqlCon.CreateCommand();
-                    mysqlCmd.Parameters.AddWithValue("@rappel_24h_1", dt_1);
-                    mysqlCmd.Parameters.AddWithValue("@noTPS", Pnotps);
-                    mysqlCmd.Parameters.AddWithValue("@tauxTPS", Ptpstaux);
-                    mysqlCmd.Parameters.AddWithValue("@noTVQ", Pnotvq);
-                    mysqlCmd.Parameters.AddWithValue("@tauxTVQ", Ptvqtaux);
-                    mysqlCmd.Parameters.AddWithValue("@nomSalon", tx_nomSalon.Text);
-                    mysqlCmd.Parameters.AddWithValue("@URL", tx_URL.Text);
-                    mysqlCmd.Parameters.AddWithValue("@msgRappel", tx_msgRappel.Text);
-                    mysqlCmd.Parameters.AddWithValue("@nbJourRetro", tx_nbJourRetro.Text);
-                    mysqlCmd.Parameters.AddWithValue("@msgSoinsTermine", tx_msgSoinsTermine.Text);
-                    mysqlCmd.Parameters.AddWithValue("@msgConfirmation", tx_msgConfirmation.Text);
-                    mysqlCmd.Parameters.AddWithValue("@heureOuverture", heureOuvert);
-                    mysqlCmd.Parameters.AddWithValue("@heureFermeture", heureFermer);
-                    mysqlCmd.Parameters.AddWithValue("@adresseSalon", this.tx_adresseSalon.Text);
-                    mysqlCmd.Parameters.AddWithValue("@noteClient1", this.tx_noteClient1.Text);
-                    mysqlCmd.Parameters.AddWithValue("@noteClient2", this.tx_noteClient2.Text);
-                    mysqlCmd.Parameters.AddWithValue("@noteClient3", this.tx_noteClient3.Text);
-                    mysqlCmd.Parameters.AddWithValue("@noteClient4", this.tx_noteClient4.Text);
-                    mysqlCmd.Parameters.AddWithValue("@password", this.tx_password.Text);
+                    using (MySqlConnection mysqlCon = new MySqlConnection(MySQLConnectionStr))
+                    {
+                        mysqlCon.Open();
+                        MySqlCommand mysqlCmd = mysqlCon.CreateCommand();
+                        mysqlCmd.Parameters.AddWithValue("@rappel_24h_1", dt_1);
+                        mysqlCmd.Parameters.AddWithValue("@noTPS", Pnotps);
+                        mysqlCmd.Parameters.AddWithValue("@tauxTPS", Ptpstaux);
+                        mysqlCmd.Parameters.AddWithValue("@noTVQ", Pnotvq);
+                        mysqlCmd.Parameters.AddWithValue("@tauxTVQ", Ptvqtaux);
+                        mysqlCmd.Parameters.AddWithValue("@nomSalon", tx_nomSalon.Text);
+                        mysqlCmd.Parameters.AddWithValue("@URL", tx_URL.Text);
+                        mysqlCmd.Parameters.AddWithValue("@msgRappel", tx_msgRappel.Text);
+                        mysqlCmd.Parameters.AddWithValue("@nbJourRetro", tx_nbJourRetro.Text);
+                        mysqlCmd.Parameters.AddWithValue("@msgSoinsTermine", tx_msgSoinsTermine.Text);
+                        mysqlCmd.Parameters.AddWithValue("@msgConfirmation", tx_msgConfirmation.Text);
+                        mysqlCmd.Parameters.AddWithValue("@heureOuverture", heureOuvert);
+                        mysqlCmd.Parameters.AddWithValue("@heureFermeture", heureFermer);
+                        mysqlCmd.Parameters.AddWithValue("@adresseSalon", this.tx_adresseSalon.Text);
+                        mysqlCmd.Parameters.AddWithValue("@noteClient1", this.tx_noteClient1.Text);
+                        mysqlCmd.Parameters.AddWithValue("@noteClient2", this.tx_noteClient2.Text);
+                        mysqlCmd.Parameters.AddWithValue("@noteClient3", this.tx_noteClient3.Text);
+                        mysqlCmd.Parameters.AddWithValue("@noteClient4", this.tx_noteClient4.Text);
+                        mysqlCmd.Parameters.AddWithValue("@password", this.tx_password.Text);
 
-                    mysqlCmd.CommandText = "UPDATE ParamApp SET p1=@rappel_24h_1, p2=@noTPS, p17=@tauxTPS, p4=@noTVQ, p18=@tauxTVQ, p6=@nomSalon, p7=@URL, p9=@nbJourRetro, p12=@msgRappel, p13=@msgSoinsTermine, p14=@msgConfirmation,  p19=@heureOuverture, p20=@heureFermeture, p23=@adresseSalon, p24=@noteClient1,  p25=@noteClient2,  p26=@noteClient3,  p27=@noteClient4, p28=@password ";
-                    mysqlCmd.CommandTimeout = 120;
-                    mysqlCmd.ExecuteNonQuery();
+                        mysqlCmd.CommandText = "UPDATE ParamApp SET p1=@rappel_24h_1, p2=@noTPS, p17=@tauxTPS, p4=@noTVQ, p18=@tauxTVQ, p6=@nomSalon, p7=@URL, p9=@nbJourRetro, p12=@msgRappel, p13=@msgSoinsTermine, p14=@msgConfirmation,  p19=@heureOuverture, p20=@heureFermeture, p23=@adresseSalon, p24=@noteClient1,  p25=@noteClient2,  p26=@noteClient3,  p27=@noteClient4, p28=@password ";
+                        mysqlCmd.CommandTimeout = 120;
+                        mysqlCmd.ExecuteNonQuery();
+                    }
 
                     MessageBox.Show("Sauvegarde réussi");
                 }
@@ -501,7 +509,7 @@ namespace AlleRex
         private void dg_race_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
 
-            if (e.ColumnIndex == 11)
+            if (e.ColumnIndex == 11 && e.RowIndex >= 0)
             {
                 //race
                 FormSoinsRace f1 = new FormSoinsRace();

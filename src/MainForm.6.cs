@@ -82,10 +82,9 @@ namespace AlleRex
 				// passes every test.
 				if(!cb_maison.Checked && hideMaison)boolRowRegex = true; 
 				if(!cb_cell.Checked && !hideMaison)boolRowRegex = true; 
-				// The date pickers are compared with their time of day included, while rappelDate
-				// is at midnight. A reminder that falls on the start day is therefore hidden
-				// unless the start picker's time is midnight.
-				if(dt_dateRappelDebut.Value>rappelDate) boolRowRegex = true;
+				// The start picker is compared by its date alone, as rappelDate is at midnight, so
+				// a reminder that falls on the start day is shown.
+				if(dt_dateRappelDebut.Value.Date>rappelDate) boolRowRegex = true;
 				if(dt_dateRappelFin.Value<rappelDate) boolRowRegex = true;
 				if(rb_RappelAEnvoyerSeul.Checked && !rappelAEnvoyerSeulBool) boolRowRegex  = true;
 				
@@ -134,7 +133,7 @@ namespace AlleRex
 			}
 			
 			dg_rappel.ClearSelection();
-			doubleBuffered(dg_race, true); //struggling with drawing
+			doubleBuffered(dg_rappel, true); //struggling with drawing
 					
 				
 			
@@ -146,6 +145,7 @@ namespace AlleRex
 		
 		void dg_rappel_CellMouseDoubleClick(object sender,System.Windows.Forms.DataGridViewCellMouseEventArgs e)
 		{
+			if (e.RowIndex < 0) return; // column header
 			// Cells 0 and 1 hold the ids written by fillDGRappel. They are parsed back to long for
 			// FormClient.
 			string idClient = dg_rappel.Rows[e.RowIndex].Cells[0].Value.ToString();
@@ -460,6 +460,7 @@ namespace AlleRex
 		}
 		void dg_soins_CellMouseDoubleClick(object sender,System.Windows.Forms.DataGridViewCellMouseEventArgs e)
 		{
+			if (e.RowIndex < 0) return; // column header
 			
 			
 			FormSoins formSoins = new FormSoins();
@@ -817,7 +818,9 @@ namespace AlleRex
 			if(tx_smartSearch.Text=="") 
 			{
 				tx_smartSearch.Text = "";
+				tx_smartSearch2.Text = "";
 				list_smartSearchAnimal.Items.Clear();
+				list_smartSearchAnimal2.Items.Clear();
 				_smartSearchIdAnimal.Clear();
 				_smartSearchTelClient.Clear();
 			}
@@ -883,6 +886,7 @@ namespace AlleRex
 			if(tx_smartSearch2.Text==""){ 
 				tx_smartSearch.Text = "";
 				list_smartSearchAnimal.Items.Clear();
+				list_smartSearchAnimal2.Items.Clear();
 				_smartSearchIdAnimal.Clear();
 				_smartSearchTelClient.Clear();
 			}

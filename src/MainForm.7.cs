@@ -17,7 +17,7 @@ namespace AlleRex
         void envoyerRecu(long idCaseHoraire)
         {
             // This must run before the dialog: it also sets _courriel and _idRecu from the visit's
-            // row. If no row is found, both keep their values from the previous receipt.
+            // row. If no row is found, both are empty.
             String html = getHtmlReceipt(idCaseHoraire);
 
             sendReceiptDialog confirmSend = new sendReceiptDialog();
@@ -120,6 +120,8 @@ namespace AlleRex
                 // On port 587, EnableSsl makes SmtpClient upgrade the connection with STARTTLS.
                 smtp.EnableSsl = true;
                 smtp.Send(mail);
+                mail.Dispose();
+                smtp.Dispose();
 
 
                 ok = true;
@@ -162,6 +164,8 @@ namespace AlleRex
             readyDBAdapter.Fill(dataTable);
 
            String html = tx_htmlReceipt.Text;
+            _courriel = "";
+            _idRecu = "";
             if (dataTable.Rows.Count > 0)
             {
 

@@ -189,8 +189,8 @@ namespace AlleRex
 
                 MySqlDataAdapter myCommand = new MySqlDataAdapter(sql, MySQLConnectionStr);
 
-                string dateDeb = calend.ViewStart.ToString();
-                string dateFin = calend.ViewEnd.ToString();
+                string dateDeb = calend.ViewStart.ToString("yyyy-MM-dd HH:mm:ss");
+                string dateFin = calend.ViewEnd.ToString("yyyy-MM-dd HH:mm:ss");
 
                 myCommand.SelectCommand.Parameters.AddWithValue("@idToiletteur", calend.idToiletteur);
                 myCommand.SelectCommand.Parameters.AddWithValue("@dateDeb", dateDeb);
@@ -602,23 +602,24 @@ namespace AlleRex
 
             DateTime d = calendarActif.SelectedElementStart.Date;
             try {
-               MySqlConnection sconn = new MySqlConnection(MySQLConnectionStr);
-                sconn.Open();
-                MySqlCommand scmd = sconn.CreateCommand();
-                scmd.Parameters.AddWithValue("@typeCase", TYPE_CASE_JOURNEE);
-                // Day notes are stored under groomer 1000, which the main query shows for any
-                // groomer when typeCase = 1.
-                scmd.Parameters.AddWithValue("@idToiletteur", 1000);
-                scmd.Parameters.AddWithValue("@noteRDV", "Éditez la note");
+                using (MySqlConnection sconn = new MySqlConnection(MySQLConnectionStr)) {
+                    sconn.Open();
+                    MySqlCommand scmd = sconn.CreateCommand();
+                    scmd.Parameters.AddWithValue("@typeCase", TYPE_CASE_JOURNEE);
+                    // Day notes are stored under groomer 1000, which the main query shows for any
+                    // groomer when typeCase = 1.
+                    scmd.Parameters.AddWithValue("@idToiletteur", 1000);
+                    scmd.Parameters.AddWithValue("@noteRDV", "Éditez la note");
                 
-                scmd.Parameters.AddWithValue("@dateJour", d.ToShortDateString());
+                    scmd.Parameters.AddWithValue("@dateJour", d.ToString("yyyy-MM-dd"));
                 
 
-                scmd.CommandText = "INSERT INTO CaseHoraire (typeCase, idToiletteur, dateJour, noteRDV, dateCreation, creePar, modifiePar, dateChangementStatut ) VALUES (@typeCase, @idToiletteur, @dateJour, @noteRDV, NOW(), 'win', 'win', NOW() ) ";
+                    scmd.CommandText = "INSERT INTO CaseHoraire (typeCase, idToiletteur, dateJour, noteRDV, dateCreation, creePar, modifiePar, dateChangementStatut ) VALUES (@typeCase, @idToiletteur, @dateJour, @noteRDV, NOW(), 'win', 'win', NOW() ) ";
 
-                scmd.CommandTimeout = 120;
+                    scmd.CommandTimeout = 120;
 
-                scmd.ExecuteNonQuery();
+                    scmd.ExecuteNonQuery();
+                }
 
                 fillCalendarItem(calendarActif);
             } catch {
@@ -702,10 +703,8 @@ namespace AlleRex
             this.monthView1.SelectWeek(DateTime.Now);
             lbl_date.Text = DateTime.Now.ToString("MMMM  yyyy").ToUpper();
 
-            // This parse only works when the short date format of the current culture is
-            // yyyy-MM-dd.
-            dt_dateRappelDebut.Value = DateTime.ParseExact(DateTime.Now.ToShortDateString(), "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
-            dt_dateRappelFin.Value = DateTime.ParseExact(DateTime.Now.ToShortDateString(), "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
+            dt_dateRappelDebut.Value = DateTime.Today;
+            dt_dateRappelFin.Value = DateTime.Today;
             activeCalend = calendar1;
             _idToiletteur = calendar1.idToiletteur;
 
@@ -782,12 +781,12 @@ namespace AlleRex
             MySqlCommand scmd = sconn.CreateCommand();
 
 
-            // The connection is not closed here.
             scmd.CommandText = "DELETE FROM CaseHoraire WHERE idStatut=99 AND typeCase<=0 " ;
 
             scmd.CommandTimeout = 120;
 
             scmd.ExecuteNonQuery();
+            sconn.Close();
         }
 
         private void fillListToiletteurWithFile() {

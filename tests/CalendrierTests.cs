@@ -305,7 +305,8 @@ namespace AlleRex.Tests
                 // A template cell and the day note have their own right-click menus, each with "Annuler case".
                 Assert.Same(C<ContextMenuStrip>(f, "menuNA"), ClicDroit(f, cal, Sur(cal, Item(cal, diner))));
                 Assert.Same(C<ContextMenuStrip>(f, "menuJournee"), ClicDroit(f, cal, Sur(cal, Item(cal, note))));
-                // The Delete key on a selected cell cancels it.
+                // The Delete key on a selected cell cancels it (and closes its connection).
+                long connexions = -1;
                 foreach (long id in new[] { pause, note })
                 {
                     Souris(cal, "OnMouseDown", MouseButtons.Left, Sur(cal, Item(cal, id)));
@@ -313,7 +314,9 @@ namespace AlleRex.Tests
                     Assert.Equal(99, Statut(id));
                     Assert.Null(Item(cal, id));
                     Assert.DoesNotContain(C<List<CalendarItem>>(f, "_items"), i => i.IdItem == id);
+                    if (connexions < 0) connexions = Base.Connexions();
                 }
+                Assert.Equal(connexions, Base.Connexions());
                 // "Annuler case" from the template cell's menu cancels it too.
                 Assert.Same(C<ContextMenuStrip>(f, "menuNA"), ClicDroit(f, cal, Sur(cal, Item(cal, diner))));
                 Clic(f, "annulerCaseToolStripMenuItem_Click");
@@ -408,6 +411,8 @@ namespace AlleRex.Tests
                     Assert.Equal(Item(cal, pause).Text.Trim(), bulle.GetToolTip(cal));
                     // Off the items, the tooltip goes away shortly after.
                     survoler(30, Vide(cal));
+                    // Four moves, one handler for the timer's tick.
+                    Assert.Single(C<EventHandler>(C<System.Windows.Forms.Timer>(f, "ToolTipTimer"), "Tick").GetInvocationList());
                 }
                 finally { Cursor.Position = depart; }
                 Assert.True(Attendre(() => bulle.GetToolTip(cal) == ""));

@@ -43,6 +43,7 @@ namespace AlleRex.Tests
             long idRace = Base.Exec("INSERT INTO Race (nomFr, idEspece, soinsTempsExtra) VALUES ('Xk7 Barbet', 1, 0.5)");
             long idClient = Base.Exec("INSERT INTO Client (prenomClient, nomClient, telCell, telMaison) VALUES ('Ginette', 'Xk7Zorbal', '5145557701', '4505557702')");
             long idAnimal = Base.Exec("INSERT INTO Animal (idClient, nomAnimal, idRace, soinsTempsExtra) VALUES (@c, 'Pompon', @r, 0.25)", "@c", idClient, "@r", idRace);
+            Base.Exec("INSERT INTO Animal (idClient, nomAnimal) VALUES (@c, 'Frisou')", "@c", Base.Exec("INSERT INTO Client (prenomClient, nomClient, telCell, telMaison) VALUES ('Ali', 'Xk7Sanstel', '', '')"));
             Ui.Executer(() =>
             {
                 var f = Principal();
@@ -57,6 +58,16 @@ namespace AlleRex.Tests
                 Assert.Equal(new[] { "Xk7Zorbal, Ginette  - Pompon   0h45 " }, liste.Items.Cast<string>());
                 Assert.Equal("5145557701", cal1.smartSearchTel);
                 Assert.Equal((int)idAnimal, cal9.smartSearchIdAnimal);
+
+                // A client with no phone is listed too; emptying the box after choosing the second
+                // entry then clears the lists.
+                C<TextBox>(f, "tx_smartSearch").Text = "xk7";
+                Entree(f, "tx_smartSearch_KeyDown");
+                Assert.Equal(2, liste.Items.Count);
+                liste.SelectedIndex = 1;
+                C<TextBox>(f, "tx_smartSearch").Text = "";
+                Entree(f, "tx_smartSearch_KeyDown");
+                Assert.Empty(liste2.Items);
 
                 // Tab 2: an unknown 10-digit phone offers "Nouveau" (animal 0) on both lists.
                 C<TextBox>(f, "tx_smartSearch2").Text = "5145557799";
@@ -146,12 +157,14 @@ namespace AlleRex.Tests
                 C<CheckBox>(f, "cb_cell").Checked = false;
                 Assert.Equal("Xr9Beta", noms());
                 C<CheckBox>(f, "cb_cell").Checked = true;
-                C<DateTimePicker>(f, "dt_dateRappelDebut").Value = new DateTime(2031, 3, 11);
+                C<DateTimePicker>(f, "dt_dateRappelDebut").Value = new DateTime(2031, 3, 11, 10, 0, 0);
                 C<DateTimePicker>(f, "dt_dateRappelFin").Value = new DateTime(2031, 4, 30);
                 Assert.Equal("Xr9Gamma Xr9Beta Xr9Delta", noms());
                 C<TextBox>(f, "tx_rappelRecherche").Text = "XR9GAM";
                 Entree(f, "tx_rappelRecherche_KeyDown");
                 Assert.Equal("Xr9Gamma", string.Join(" ", dg.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[5].Value)));
+                // A double-click on the column header opens nothing.
+                Assert.Empty(Ui.AvecDialogues(() => Prive.Appel(f, "dg_rappel_CellMouseDoubleClick", null, Double(5, -1))));
             });
         }
 
@@ -168,6 +181,7 @@ namespace AlleRex.Tests
                 Assert.Equal(" Julie Xt Coupe 15 True XT1;", string.Join("", Enumerable.Range(1, 6).Where(i => i != 3).Select(i => Ligne(dg, id).Cells[i].Value)));
 
                 bool coche1 = false, coche2 = true;
+                long connexions = Base.Connexions();
                 Ui.AvecDialogues(() => Prive.Appel(f, "dg_toiletteur_CellMouseDoubleClick", null, Double(1, Ligne(dg, id).Index)), d =>
                 {
                     var tailles = C<CheckedListBox>(d, "list_taille");
@@ -180,6 +194,7 @@ namespace AlleRex.Tests
                     C<CheckBox>(d, "cb_actifToiletteur").Checked = false;
                     C<Button>(d, "btn_save").PerformClick();
                 });
+                Assert.Equal(connexions, Base.Connexions()); // the save closes its connection
                 Assert.True(coche1);
                 Assert.False(coche2);
                 Assert.Equal(" 45 False XT2;", string.Join("", new[] { 4, 5, 6 }.Select(i => Ligne(dg, id).Cells[i].Value)));
@@ -210,7 +225,9 @@ namespace AlleRex.Tests
                 var ligne = Ligne(dg, race);
                 Assert.Equal("Xb9 Caniche Poodle XBM Chien 15 5,00 1h45 45,00 [XB9BAIN] True", string.Join(" ", Enumerable.Range(1, 8).Concat(new[] { 11, 12 }).Select(i => ligne.Cells[i].Value)));
 
+                long connexions = Base.Connexions();
                 Editer(f, "dg_race", ligne, 5, "30");
+                Assert.Equal(connexions, Base.Connexions()); // the save closes its connection
                 Assert.Equal("2h00", ligne.Cells[7].Value);
                 Assert.Contains("Format invalide", Editer(f, "dg_race", ligne, 6, "abc").Single());
                 Assert.Equal("5,00", ligne.Cells[6].Value);
@@ -250,7 +267,9 @@ namespace AlleRex.Tests
                 var dg = C<DataGridView>(f, "dg_taille");
                 Assert.Equal("Chien Xc moyen XCM 90 40,00 True", string.Join(" ", Enumerable.Range(1, 6).Select(i => Ligne(dg, t).Cells[i].Value)));
 
+                long connexions = Base.Connexions();
                 Editer(f, "dg_taille", Ligne(dg, t), 4, "120");
+                Assert.Equal(connexions, Base.Connexions()); // the save closes its connection
                 Editer(f, "dg_taille", Ligne(dg, t), 5, "42.5");
                 Assert.Equal("42,5", Ligne(dg, t).Cells[5].Value);
 
@@ -260,6 +279,7 @@ namespace AlleRex.Tests
                 C<ComboBox>(f, "list_espece").Text = "Chien";
                 Prive.Appel(f, "fillDGRace");
                 var ligne = Ligne(C<DataGridView>(f, "dg_race"), race);
+                ligne.Selected = true; // the edited cell's row, as in a full-row grid
                 ligne.Cells[3].Value = "XCM";
                 Prive.Appel(f, "dg_race_CellEndEdit", null, new DataGridViewCellEventArgs(3, ligne.Index));
                 Assert.Equal("2h00 42,5", ligne.Cells[7].Value + " " + ligne.Cells[8].Value);
@@ -288,6 +308,7 @@ namespace AlleRex.Tests
                 Assert.Equal("Chien Xs9 Bain moussant XS9BM 30 12,50 False", string.Join(" ", Enumerable.Range(1, 5).Select(i => Ligne(dg, id).Cells[i].Value)) + " " + Ligne(dg, id).Cells[9].Value);
 
                 string tempsLu = "";
+                long connexions = Base.Connexions();
                 Ui.AvecDialogues(() => Prive.Appel(f, "dg_soins_CellMouseDoubleClick", null, Double(2, Ligne(dg, id).Index)), d =>
                 {
                     tempsLu = C<Control>(d, "tx_tempsExtra").Text + " " + C<Control>(d, "tx_tarifExtra").Text;
@@ -295,7 +316,10 @@ namespace AlleRex.Tests
                     C<CheckBox>(d, "cb_allRace").Checked = true;
                     C<Button>(d, "btn_save").PerformClick();
                 });
+                Assert.Equal(connexions, Base.Connexions()); // the save closes its connection
                 Assert.Equal("30 12,50", tempsLu);
+                // A double-click on the column header opens nothing.
+                Assert.Empty(Ui.AvecDialogues(() => Prive.Appel(f, "dg_soins_CellMouseDoubleClick", null, Double(2, -1))));
                 Assert.Equal("Xs9 Bain doux True", Ligne(dg, id).Cells[2].Value + " " + Ligne(dg, id).Cells[9].Value);
                 Assert.Equal("XS9BM* 1", Base.Valeur("SELECT CONCAT(codeSoins, ' ', allRaces) FROM Soins WHERE idSoins=@i", "@i", id));
             });

@@ -113,6 +113,7 @@ namespace AlleRex.Tests
             Ui.Executer(() =>
             {
                 var f = Demarrer("Xh8Léa Test");
+                long connexions = -1;
                 foreach (var p in new[] { Tuple.Create("itemConfirmeRDV_Click", 3), Tuple.Create("itemArrive_Click", 7), Tuple.Create("itemNoShow_Click", 4),
                     Tuple.Create("nonRejoignableToolStripMenuItem_Click", 5), Tuple.Create("itemRetirerConfirmation_Click", 1), Tuple.Create("itemAnnulerRDV_Click", 99) })
                 {
@@ -120,7 +121,9 @@ namespace AlleRex.Tests
                     if (p.Item2 != 99) Choisir(f, bloc);
                     Clic(f, p.Item1);
                     Assert.Equal(p.Item2, Convert.ToInt32(Val("SELECT idStatut FROM CaseHoraire WHERE idCaseHoraire=@i", rdv)));
+                    if (connexions < 0) connexions = Base.Connexions(); System.IO.File.AppendAllText("/tmp/dbg.txt", Base.Connexions() + " " + Base.Valeur("SELECT GROUP_CONCAT(ID, ':', COMMAND, ':', TIME) FROM information_schema.PROCESSLIST WHERE USER='selteto'") + "\n");
                 }
+                Assert.Equal(connexions, Base.Connexions()); // each change closes its connection
                 // After a refresh the cancelled appointment is the day's cancellation note.
                 Clic(f, "btn_refresh_Click");
                 Assert.Contains("ANNULATION", C<Calendrier>(f, "calendar1").Items.Single(i => i.TypeCase == -100).Text);
@@ -143,12 +146,14 @@ namespace AlleRex.Tests
                 Prive.Fixer(f, "activeCalend", C<Calendrier>(f, "calendar2"));
                 Choisir(f, rdv, "calendar2");
                 Clic(f, "itemSMSAjout_Click");
+                long connexions = Base.Connexions();
                 Clic(f, "itemEnvoyerConfirmation_Click");
                 Assert.Equal(2, Convert.ToInt32(Val("SELECT idStatut FROM CaseHoraire WHERE idCaseHoraire=@i", rdv)));
                 Choisir(f, rdv, "calendar2");
                 Clic(f, "itemSoinsTermine_Click");
                 Assert.Equal(8, Convert.ToInt32(Val("SELECT idStatut FROM CaseHoraire WHERE idCaseHoraire=@i", rdv)));
                 Assert.Equal(C<TextBox>(f, "tx_msgSoinsTermine").Text.Replace("vNomAnimal", "Xh9Filou"), message(7));
+                Assert.Equal(connexions, Base.Connexions()); // both queues close their connection
             });
             string jour = DateTime.Today.ToString("Le dddd d MMMM", new System.Globalization.CultureInfo("fr-CA"));
             Assert.Contains(jour + Environment.NewLine + "10h00" + Environment.NewLine + "pour XH9FILOU", message(0));
@@ -202,6 +207,7 @@ namespace AlleRex.Tests
             Ui.Executer(() =>
             {
                 var f = Demarrer("Xh24Ugo Test");
+                long connexions = Base.Connexions();
                 var liste = C<ListBox>(f, "list_modeleHoraire");
                 var dg = C<DataGridView>(f, "dg_horaireItem");
                 Clic(f, "btn_addModeleHoraire_Click");
@@ -246,6 +252,10 @@ namespace AlleRex.Tests
                 Assert.Single(oui("btn_deleteModeleHoraire_Click"));
                 Assert.DoesNotContain("Xh24 Lundi", liste.Items.Cast<string>());
                 Assert.Equal(0L, Convert.ToInt64(Val("SELECT COUNT(*) FROM ModeleHoraire WHERE idModeleHoraire=@i", m)));
+                Assert.Equal(connexions, Base.Connexions()); // every save and delete closes its connection
+                // With no template selected, confirming deletes nothing.
+                liste.SelectedIndex = -1;
+                Assert.Single(oui("btn_deleteModeleHoraire_Click"));
             });
         }
 
@@ -263,7 +273,9 @@ namespace AlleRex.Tests
                     C<TextBox>(f, "tx_tauxTPS").Text = "0,06";
                     Clic(f, "tx_tauxTPS_Validated");
                     C<DateTimePicker>(f, "dt_heureOuverture").Value = new DateTime(2018, 1, 1, 7, 30, 0);
+                    long connexions = Base.Connexions();
                     Assert.Contains("Sauvegarde réussi", Ui.AvecDialogues(() => Clic(f, "btn_ok_rappel24h_Click")).Single());
+                    Assert.Equal(connexions, Base.Connexions()); // the save closes its connection
                     Assert.Equal("Chez Xh25|Xh25 rappel|0.06|07:30", Base.Valeur("SELECT CONCAT_WS('|', p6, p12, p17, p19) FROM ParamApp"));
 
                     // Settings come back after saving: a fresh window reads them.

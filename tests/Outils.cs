@@ -42,6 +42,13 @@ namespace AlleRex.Tests
                 return cmd.ExecuteScalar();
             }
         }
+
+        /// <summary>Connexions du compte de test ouvertes sur le serveur, celles du pool comprises : une
+        /// connexion qu'une action laisse ouverte s'y ajoute, une connexion fermée retourne au pool.</summary>
+        public static long Connexions()
+        {
+            return Convert.ToInt64(Valeur("SELECT COUNT(*) FROM information_schema.PROCESSLIST WHERE USER='selteto'"));
+        }
     }
 
     /// <summary>Appels des membres privés des formulaires, comme leurs gestionnaires les font.</summary>

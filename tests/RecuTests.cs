@@ -116,6 +116,11 @@ namespace AlleRex.Tests
                     // "Aperçu" writes recu.html and hands it to the desktop's browser, with no message.
                     Assert.Single(Ui.AvecDialogues(() => Prive.Appel(mf, "envoyerRecu", id), d => d.DialogResult = DialogResult.No));
                     Assert.Contains("Bain et coupe", File.ReadAllText("recu.html"));
+                    // A visit with no receipt row after one that had an address: nothing is sent.
+                    Prive.Appel(mf, "getHtmlReceipt", Rdv("rose.recu26@exemple.test", 40.00m, 45.99m, 0.05m, 0.09975m));
+                    textes = Ui.AvecDialogues(() => Prive.Appel(mf, "envoyerRecu", -1L),
+                        d => { if (d is sendReceiptDialog) d.DialogResult = DialogResult.Yes; else d.Close(); });
+                    Assert.Contains("Courriel non défini", textes[1]);
                 }
             });
         }
