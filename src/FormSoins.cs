@@ -208,17 +208,17 @@ namespace AlleRex
                     // empties toiletteurs.
                     command.CommandText = "INSERT INTO Soins (codeDisplay,codeSoins,idEspece,descSoins,soinsTempsExtra,tarifExtra,tempsAbsolu,tarifAbsolu,dispoWeb,nonUtilise,descSoinsWeb,toiletteurs,allRaces) " +
                                           "      VALUES (@codeSoinsDisplay,@codeSoins,@idEspece,@descSoins,@soinsTempsExtra,@tarifExtra, @tempsAbsolu,@tarifAbsolu,@rdvWeb,@nonUtilise,@descSoins,'',@allRaces) ";
-            }
+                }
 
-            //Soins update
-            else
-            {
-                command.CommandText = "UPDATE Soins SET codeDisplay=@codeSoinsDisplay, codeSoins=@codeSoins, idEspece=@idEspece, descSoins=@descSoins, soinsTempsExtra=@soinsTempsExtra, tarifExtra=@tarifExtra, " +
-                                         " tempsAbsolu=@tempsAbsolu, tarifAbsolu=@tarifAbsolu, dispoWeb=@rdvWeb, nonUtilise=@nonUtilise, descSoinsWeb=@descSoins, toiletteurs='', allRaces=@allRaces WHERE idSoins=@idSoins";
-            }
+                //Soins update
+                else
+                {
+                    command.CommandText = "UPDATE Soins SET codeDisplay=@codeSoinsDisplay, codeSoins=@codeSoins, idEspece=@idEspece, descSoins=@descSoins, soinsTempsExtra=@soinsTempsExtra, tarifExtra=@tarifExtra, " +
+                                             " tempsAbsolu=@tempsAbsolu, tarifAbsolu=@tarifAbsolu, dispoWeb=@rdvWeb, nonUtilise=@nonUtilise, descSoinsWeb=@descSoins, toiletteurs='', allRaces=@allRaces WHERE idSoins=@idSoins";
+                }
 
-            command.CommandTimeout = 120;
-            command.ExecuteNonQuery();
+                command.CommandTimeout = 120;
+                command.ExecuteNonQuery();
             }
 
             // This is reached only if the write did not throw.
