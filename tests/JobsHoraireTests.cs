@@ -121,7 +121,7 @@ namespace AlleRex.Tests
                     if (p.Item2 != 99) Choisir(f, bloc);
                     Clic(f, p.Item1);
                     Assert.Equal(p.Item2, Convert.ToInt32(Val("SELECT idStatut FROM CaseHoraire WHERE idCaseHoraire=@i", rdv)));
-                    if (connexions < 0) connexions = Base.Connexions(); System.IO.File.AppendAllText("/tmp/dbg.txt", Base.Connexions() + " " + Base.Valeur("SELECT GROUP_CONCAT(ID, ':', COMMAND, ':', TIME) FROM information_schema.PROCESSLIST WHERE USER='selteto'") + "\n");
+                    if (connexions < 0) connexions = Base.Connexions();
                 }
                 Assert.Equal(connexions, Base.Connexions()); // each change closes its connection
                 // After a refresh the cancelled appointment is the day's cancellation note.
