@@ -211,19 +211,17 @@ namespace AlleRex
 
 
                 for (int i = 0; i < nbElements; i++) {
-                    // Despite the names, index 13 is hreDebut and index 14 is hreFin in the SELECT
-                    // list, and the checks below rely on that order.
-                    float infoHreFinWrite = float.Parse(table.Rows[i].ItemArray[13].ToString());
-                    float infoHreFin3G = float.Parse(table.Rows[i].ItemArray[14].ToString());
-                    DateTime infoDateDebWrite, infoDateFinWrite;
+                    float infoHreDebut = float.Parse(table.Rows[i].ItemArray[13].ToString());
+                    float infoHreFin = float.Parse(table.Rows[i].ItemArray[14].ToString());
+                    DateTime infoDateDeb, infoDateFin;
                     // The exact format is tried first; any other string form of the date falls
                     // back to a parse using the current culture.
                     try {
-                        infoDateDebWrite = DateTime.ParseExact(table.Rows[i].ItemArray[9].ToString(), "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-                        infoDateFinWrite = DateTime.ParseExact(table.Rows[i].ItemArray[10].ToString(), "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                        infoDateDeb = DateTime.ParseExact(table.Rows[i].ItemArray[9].ToString(), "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                        infoDateFin = DateTime.ParseExact(table.Rows[i].ItemArray[10].ToString(), "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
                     } catch {
-                        infoDateDebWrite = DateTime.Parse(table.Rows[i].ItemArray[9].ToString());
-                        infoDateFinWrite = DateTime.Parse(table.Rows[i].ItemArray[10].ToString());
+                        infoDateDeb = DateTime.Parse(table.Rows[i].ItemArray[9].ToString());
+                        infoDateFin = DateTime.Parse(table.Rows[i].ItemArray[10].ToString());
                     }
 
                     string rajoutSautLigne = "";
@@ -231,24 +229,23 @@ namespace AlleRex
 
                     // An end hour of 24 would land on the next day's 00:00, so the end is pulled
                     // back one minute to keep the item on its own day.
-                    if (infoHreFin3G == 24) {
-                        infoDateFinWrite = infoDateFinWrite.AddHours(0);
-                        infoDateFinWrite = infoDateFinWrite.AddMinutes(-1);
+                    if (infoHreFin == 24) {
+                        infoDateFin = infoDateFin.AddMinutes(-1);
                     }
 
                     //Décaler un item de 1 minutes pour mettre visible samedi 23:00     samedi 23:01
-                    if (infoHreFinWrite == 0) { 
-                        infoDateDebWrite = infoDateDebWrite.AddMinutes(1);
+                    if (infoHreDebut == 0) { 
+                        infoDateDeb = infoDateDeb.AddMinutes(1);
                         float j = 0;
                         float nbSautLigne = 0;
 
                         if (calend.TimeScale == CalendarTimeScale.FifteenMinutes) {
                             // For example, with hreFin = 8 on the fifteen-minute scale this gives
                             // 4.75 * 8 - 7 = 31 leading blank lines.
-                            nbSautLigne = 4.75f * infoHreFin3G - 7;
+                            nbSautLigne = 4.75f * infoHreFin - 7;
 
                         } else if (calend.TimeScale == CalendarTimeScale.ThirtyMinutes) {
-                            nbSautLigne = 3 * infoHreFin3G - 7;
+                            nbSautLigne = 3 * infoHreFin - 7;
 
                             // When the result is a whole number, one more line is added, so 3 * 5
                             // - 7 = 8 becomes 9.
@@ -257,11 +254,11 @@ namespace AlleRex
                             }
                         } else if (calend.TimeScale == CalendarTimeScale.FiveMinutes) {
 
-                            nbSautLigne = 10.4f * infoHreFin3G - 8;
+                            nbSautLigne = 10.4f * infoHreFin - 8;
 
                         } else if (calend.TimeScale == CalendarTimeScale.TenMinutes) {
 
-                            nbSautLigne = 7.75f * infoHreFin3G - 7;
+                            nbSautLigne = 7.75f * infoHreFin - 7;
                         }
                             
 
@@ -296,9 +293,9 @@ namespace AlleRex
                             colorCalendarItem = ColorTranslator.FromHtml("#f9fb66");
                             // Day notes cover the whole day, one minute before the start up to one
                             // second before the next day, so they span the full day column.
-                            infoDateDebWrite = infoDateDebWrite.AddMinutes(-1);
-                            infoDateFinWrite = infoDateDebWrite.AddDays(1);
-                            infoDateFinWrite = infoDateFinWrite.AddSeconds(-1);
+                            infoDateDeb = infoDateDeb.AddMinutes(-1);
+                            infoDateFin = infoDateDeb.AddDays(1);
+                            infoDateFin = infoDateFin.AddSeconds(-1);
 
                             string txNoteVente = table.Rows[i].ItemArray[27].ToString();
                             // The note's placeholder text counts as empty, and the day type's
@@ -309,7 +306,7 @@ namespace AlleRex
                                 noteItem = txNoteVente;
                             }
 
-                            ItemInfo item = new ItemInfo(infoDateDebWrite, infoDateFinWrite, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
+                            ItemInfo item = new ItemInfo(infoDateDeb, infoDateFin, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
 
                             CalendarItem newItem = new CalendarItem(calend, item.StartTime, item.EndTime, item.Text, item.IdItem, item.TypeCase, item.Statut);
 
@@ -341,7 +338,7 @@ namespace AlleRex
                                 noteItem = venteOuDepense + Environment.NewLine + sTotalAvRabaisLot + " (" + sTotal + ")" + Environment.NewLine + table.Rows[i].ItemArray[27].ToString();
                                 colorCalendarItem = ColorTranslator.FromHtml("#d010b1");
                             }
-                            ItemInfo item = new ItemInfo(infoDateDebWrite, infoDateFinWrite, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
+                            ItemInfo item = new ItemInfo(infoDateDeb, infoDateFin, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
 
                             CalendarItem newItem = new CalendarItem(calend, item.StartTime, item.EndTime, item.Text, item.IdItem, item.TypeCase, item.Statut);
 
@@ -367,14 +364,14 @@ namespace AlleRex
                                             System.Environment.NewLine;
                                     }
                                     
-                                    noteItem = rajoutSautLigne + noteItem + Environment.NewLine + infoDateFinWrite.ToString("HH:mm");
+                                    noteItem = rajoutSautLigne + noteItem + Environment.NewLine + infoDateFin.ToString("HH:mm");
                                 } else if (typeCase == -2) {
-                                    noteItem = noteItem + Environment.NewLine + infoDateDebWrite.ToString("HH:mm");
+                                    noteItem = noteItem + Environment.NewLine + infoDateDeb.ToString("HH:mm");
                                 } else if (typeCase <= -3) {
-                                    noteItem = noteItem + Environment.NewLine + infoDateDebWrite.ToString("HH:mm") + "-" + infoDateFinWrite.ToString("HH:mm");
+                                    noteItem = noteItem + Environment.NewLine + infoDateDeb.ToString("HH:mm") + "-" + infoDateFin.ToString("HH:mm");
                                 }
                                 noteItem += Environment.NewLine + table.Rows[i].ItemArray[27].ToString();
-                                ItemInfo item = new ItemInfo(infoDateDebWrite, infoDateFinWrite, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
+                                ItemInfo item = new ItemInfo(infoDateDeb, infoDateFin, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
 
                                 CalendarItem newItem = new CalendarItem(calend, item.StartTime, item.EndTime, item.Text, item.IdItem, item.TypeCase, item.Statut);
 
@@ -388,8 +385,8 @@ namespace AlleRex
 
                         } else {
 
-                            string heureDeb = infoDateDebWrite.ToString("HH:mm");
-                            string heureFin = infoDateFinWrite.ToString("HH:mm");
+                            string heureDeb = infoDateDeb.ToString("HH:mm");
+                            string heureFin = infoDateFin.ToString("HH:mm");
                             string nomProprioClient = table.Rows[i].ItemArray[4].ToString();
                             if (isProprioPresent == 1) {
                                 nomProprioClient += " [Prop.ass]";
@@ -411,30 +408,29 @@ namespace AlleRex
                                 soin = table.Rows[i].ItemArray[7].ToString();
                             }
 
-                            // Index 23 is the 10-character tel column built in the query, not a
-                            // birth date. If it equals telCell (index 24), the code shows "C";
-                            // otherwise it shows "M".
-                            string birth = table.Rows[i].ItemArray[23].ToString();
-                            string lastModified = table.Rows[i].ItemArray[24].ToString();
-                            string isModificationStr = "M";
-                            if (birth == lastModified) {
-                                isModificationStr = "C";
+                            // Index 23 is the 10-character tel column built in the query. If it
+                            // equals telCell (index 24), the code shows "C"; otherwise it shows "M".
+                            string tel = table.Rows[i].ItemArray[23].ToString();
+                            string telCell = table.Rows[i].ItemArray[24].ToString();
+                            string codeTel = "M";
+                            if (tel == telCell) {
+                                codeTel = "C";
                             }
 
                             //Formattage du téléphone 999.999.9999
-                            if (birth.Length >= 10) {
+                            if (tel.Length >= 10) {
                                 // For example, 5145551234 is shown as 514.555.1234. Numbers
                                 // shorter than 10 characters are left as they are.
-                                birth = birth.Substring(0, 3)+"."+ birth.Substring(3, 3) + "." + birth.Substring(6, 4);
+                                tel = tel.Substring(0, 3)+"."+ tel.Substring(3, 3) + "." + tel.Substring(6, 4);
                             }
 
-                            noteItem = heureDeb + "-" + heureFin + Environment.NewLine + isModificationStr + birth + Environment.NewLine +
+                            noteItem = heureDeb + "-" + heureFin + Environment.NewLine + codeTel + tel + Environment.NewLine +
                                 prixFinalStr +"$  ("+ prixAvTxStr +")"+ Environment.NewLine + nomAnimal + " " + nomProprioClient + " [" +
                                 codeDisplay + "]" + Environment.NewLine + soin + " " +
                                 (table.Rows[i].ItemArray[20].ToString() + " " + table.Rows[i].ItemArray[21].ToString()).Trim() + Environment.NewLine +
                                 table.Rows[i].ItemArray[22].ToString() + note;
 
-                            ItemInfo item = new ItemInfo(infoDateDebWrite, infoDateFinWrite, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
+                            ItemInfo item = new ItemInfo(infoDateDeb, infoDateFin, noteItem, colorCalendarItem, infoIdItem, typeCase, infoStatut);
 
 
                         //item description passé annulé
