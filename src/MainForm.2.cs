@@ -412,7 +412,7 @@ namespace AlleRex
         {
             nextClick();
         }
-        private void previouxClick(bool refresh=true)
+        private void previousClick(bool refresh=true)
         {
             try
             {
@@ -429,11 +429,11 @@ namespace AlleRex
                         }
                         else
                         {
-                            // m1 is the second month shown. Leaving it while going back scrolls
+                            // m2 is the second month shown. Leaving it while going back scrolls
                             // the month view backward.
-                            int m1 = monthView1.Months[0].Date.AddMonths(1).Month;
+                            int m2 = monthView1.Months[0].Date.AddMonths(1).Month;
                             SelectWeek(monthView1.SelectionStart.Date.AddDays(-7), refresh);
-                            if (monthView1.SelectionEnd.Date.Month != m1)
+                            if (monthView1.SelectionEnd.Date.Month != m2)
                             {
                                 monthView1.GoBackward();
                             }
@@ -449,7 +449,7 @@ namespace AlleRex
         }
         private void btn_Previous_Click(object sender, EventArgs e)
         {
-            previouxClick();
+            previousClick();
         }
        
 

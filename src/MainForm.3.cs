@@ -36,7 +36,7 @@ namespace AlleRex
             var AdapterClientInfo = new MySqlDataAdapter(queryString, MySQLConnectionStr);
             AdapterClientInfo.SelectCommand.Parameters.AddWithValue("@idCaseHoraire", idCaseHoraire);
             AdapterClientInfo.Fill(dataTable);
-            int nbRows = dataTable.Rows.Count; if (nbRows > 0)
+            if (dataTable.Rows.Count > 0)
             {
                 _CaseHoraireInfo[0] = dataTable.Rows[0].ItemArray[0].ToString();
                 _CaseHoraireInfo[1] = dataTable.Rows[0].ItemArray[1].ToString();
@@ -64,7 +64,7 @@ namespace AlleRex
             MySqlCommand cmd = conn.CreateCommand();
             string telCell = "";
             string _message = "";
-            string[] DefInfo;
+            string[] infoCase;
 
             // Each selected appointment gets its own queued message row. Cells whose TypeCase is
             // not positive are skipped silently.
@@ -72,8 +72,8 @@ namespace AlleRex
             {
                 if (item.TypeCase > 0)
                 {
-                    DefInfo = getInfoByIdCaseHoraire(item.IdItem);
-                    telCell = DefInfo[4];
+                    infoCase = getInfoByIdCaseHoraire(item.IdItem);
+                    telCell = infoCase[4];
                     // Only the cell number is checked here. An appointment with only a home phone
                     // gets the warning box and no queued message.
                     if (telCell != "")
@@ -81,7 +81,7 @@ namespace AlleRex
                         // The date comes back from getInfoByIdCaseHoraire as text and is parsed
                         // again with the current culture, so the stored date format must parse
                         // under that culture.
-                        _message = _nomSalon + Environment.NewLine + "Confirmation de RDV" + Environment.NewLine + DateTime.Parse(DefInfo[6]).ToString("Le dddd d MMMM") + Environment.NewLine + DefInfo[7] + Environment.NewLine + "pour " + DefInfo[8].ToUpper() + Environment.NewLine + Environment.NewLine + "vUrl" + Environment.NewLine;
+                        _message = _nomSalon + Environment.NewLine + "Confirmation de RDV" + Environment.NewLine + DateTime.Parse(infoCase[6]).ToString("Le dddd d MMMM") + Environment.NewLine + infoCase[7] + Environment.NewLine + "pour " + infoCase[8].ToUpper() + Environment.NewLine + Environment.NewLine + "vUrl" + Environment.NewLine;
                         cmd = conn.CreateCommand();
                         cmd.Parameters.AddWithValue("@idCaseHoraire", item.IdItem);
                         cmd.Parameters.AddWithValue("@telCell", telCell);
@@ -108,11 +108,11 @@ namespace AlleRex
         }
         public String getMoneyFormat(string strfloat)
         {
-            float i = 0;
-            i = getFloatFromStr(strfloat);
+            float montant = 0;
+            montant = getFloatFromStr(strfloat);
             // Rounds to two decimals and forces a dot separator whatever the culture. For example,
             // 12.345 becomes "12.35" and "7,5" becomes "7.50".
-            return (Math.Round(i, 2).ToString("0.00").Replace(",", "."));
+            return (Math.Round(montant, 2).ToString("0.00").Replace(",", "."));
         }
 
  
@@ -303,9 +303,9 @@ namespace AlleRex
                                + "WHERE nomModele = @nomModele";
 
             var dataTable = new DataTable();
-            var AdapterClientInfo = new MySqlDataAdapter(queryString, MySQLConnectionStr);
-            AdapterClientInfo.SelectCommand.Parameters.AddWithValue("@nomModele", nomModele);
-            AdapterClientInfo.Fill(dataTable);
+            var AdapterModeleHoraire = new MySqlDataAdapter(queryString, MySQLConnectionStr);
+            AdapterModeleHoraire.SelectCommand.Parameters.AddWithValue("@nomModele", nomModele);
+            AdapterModeleHoraire.Fill(dataTable);
 
             float _hreDebut = 0, _hreFin = 0;
             int _typeCase = 0;
@@ -376,11 +376,9 @@ namespace AlleRex
 
         private void btn_showMonth_Click(object sender, EventArgs e)
         {
-            int startDayOfMonth = 0;
             // The month is guessed from days 0, 3 and 6 of the displayed week. Whichever month
             // covers most of those days is chosen, so calendar1 must show at least 7 days or the
             // index throws.
-            var DayCount = this.calendar1.Days.Length;
             int monthS1 = this.calendar1.Days[0].Date.Month;
             int monthS2 = this.calendar1.Days[3].Date.Month;
             int monthS3 = this.calendar1.Days[6].Date.Month;
@@ -634,9 +632,9 @@ namespace AlleRex
                                     "FROM Race INNER JOIN Taille on Race.idTaille = Taille.idTaille INNER JOIN Espece on Taille.idEspece = Espece.idEspece " +
                                     " WHERE Espece.nomCourt = @nomEspece order by nomFr ";
             var dataTable = new DataTable();
-            var adapterClientSearch = new MySqlDataAdapter(queryStatement, MySQLConnectionStr);
-            adapterClientSearch.SelectCommand.Parameters.AddWithValue("@nomEspece", this.list_espece.Text);
-            adapterClientSearch.Fill(dataTable);
+            var adapterRace = new MySqlDataAdapter(queryStatement, MySQLConnectionStr);
+            adapterRace.SelectCommand.Parameters.AddWithValue("@nomEspece", this.list_espece.Text);
+            adapterRace.Fill(dataTable);
 
             int nbElement = dataTable.Rows.Count;
             (this.dg_race.Columns[3] as DataGridViewComboBoxColumn).DataSource = _codeTaille;
@@ -669,8 +667,8 @@ namespace AlleRex
                                     "FROM Taille INNER JOIN Espece on Taille.idEspece = Espece.idEspece ORDER BY Taille.idEspece, idTaille ";
 
             var dataTable = new DataTable();
-            var adapterClientSearch = new MySqlDataAdapter(queryStatement, MySQLConnectionStr);
-            adapterClientSearch.Fill(dataTable);
+            var adapterTaille = new MySqlDataAdapter(queryStatement, MySQLConnectionStr);
+            adapterTaille.Fill(dataTable);
             int nbElement = dataTable.Rows.Count;
             // The five size lists are cleared and rebuilt in matching order.
             _idTaille.Clear();
@@ -766,7 +764,7 @@ namespace AlleRex
             // calendar1. On tab 1 the multi-groomer view is reloaded instead.
             if (tab_main.SelectedIndex != 1)
             {
-               this.previouxClick(true);
+               this.previousClick(true);
                this.nextClick(true);
             }
             else
