@@ -157,7 +157,7 @@ namespace AlleRex
             string codeSoins = codeSoinsDisplay.Replace("*", "");
             codeSoins = cb_allRace.Checked ? codeSoins + "*" : codeSoins;
             // Minutes typed in the form are stored as hours: 30 becomes 0.5.
-            float soinsTempsExtra = float.Parse(tx_tempsExtra.Text) / (float)60;
+            float soinsTempsExtra = float.Parse(tx_tempsExtra.Text) / 60;
             float tarifExtra = float.Parse(tx_tarifExtra.Text);
             string tempsAbsolu = "0";
             string tarifAbsolu = "0";

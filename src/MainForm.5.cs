@@ -24,7 +24,7 @@ namespace AlleRex
         {
             if (e.ColumnIndex == 2 || e.ColumnIndex == 3)
             {
-                String interval = "Format invalide. L'heure doit être un nombre décimal entre 0 et 24." + Environment.NewLine + Environment.NewLine + "ex.: 18,5 équivaut à 18h30";
+                String msgFormatInvalide = "Format invalide. L'heure doit être un nombre décimal entre 0 et 24." + Environment.NewLine + Environment.NewLine + "ex.: 18,5 équivaut à 18h30";
 
                 try
                 {
@@ -50,7 +50,7 @@ namespace AlleRex
                         if (valeur < 0 || valeur > 24)
                         {
                             // invalid hour                    
-                            MessageBox.Show(interval);
+                            MessageBox.Show(msgFormatInvalide);
                             dg_horaireItem.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldValue;
                         }
 
@@ -58,7 +58,7 @@ namespace AlleRex
                 }
                 catch
                 {
-                    MessageBox.Show(interval);
+                    MessageBox.Show(msgFormatInvalide);
                     dg_horaireItem.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldValue;
                 }
             }
@@ -245,7 +245,7 @@ namespace AlleRex
 
                 if (this.tx_msgRappel.Text.Length < 130 && this.tx_msgSoinsTermine.Text.Length < 130 && this.tx_msgConfirmation.Text.Length < 130)
                 {
-                    string dt_1 = "";
+                    string heureRappel = "";
                     string heureOuvert = "";
                     string heureFermer = "";
                     string Pnotvq;
@@ -253,9 +253,9 @@ namespace AlleRex
                     string Ptpstaux;
                     string Ptvqtaux;
 
-                    dt_1 = dt_24h_1.Value.ToString().Substring(11, 5).ToString();
-                    heureOuvert = dt_heureOuverture.Value.ToString().Substring(11, 5).ToString();
-                    heureFermer = dt_heureFermeture.Value.ToString().Substring(11, 5).ToString();
+                    heureRappel = dt_24h_1.Value.ToString().Substring(11, 5);
+                    heureOuvert = dt_heureOuverture.Value.ToString().Substring(11, 5);
+                    heureFermer = dt_heureFermeture.Value.ToString().Substring(11, 5);
 
                     Pnotvq = tx_noTVQ.Text;
                     Pnotps = tx_noTPS.Text;
@@ -268,7 +268,7 @@ namespace AlleRex
                     {
                         mysqlCon.Open();
                         MySqlCommand mysqlCmd = mysqlCon.CreateCommand();
-                        mysqlCmd.Parameters.AddWithValue("@rappel_24h_1", dt_1);
+                        mysqlCmd.Parameters.AddWithValue("@rappel_24h_1", heureRappel);
                         mysqlCmd.Parameters.AddWithValue("@noTPS", Pnotps);
                         mysqlCmd.Parameters.AddWithValue("@tauxTPS", Ptpstaux);
                         mysqlCmd.Parameters.AddWithValue("@noTVQ", Pnotvq);
@@ -329,10 +329,6 @@ namespace AlleRex
                 tx_noTPS.Text = dataTable.Rows[0].ItemArray[1].ToString();
                 tx_tauxTPS.Text = dataTable.Rows[0].ItemArray[2].ToString();
                 tx_noTVQ.Text = dataTable.Rows[0].ItemArray[3].ToString();
-                tx_tauxTVQ.Text = dataTable.Rows[0].ItemArray[4].ToString();
-
-                tx_tauxTVQ.Text = dataTable.Rows[0].ItemArray[4].ToString();
-
                 tx_tauxTVQ.Text = dataTable.Rows[0].ItemArray[4].ToString();
 
 
@@ -596,11 +592,11 @@ namespace AlleRex
 
             string ver = "";
             string sqlReqVersion = "SELECT version, detail FROM Windows where isLatestVersion=1";
-            System.Data.DataTable data_param_etat = new System.Data.DataTable();
-            MySqlDataAdapter mysqlDA_param_etat = new MySqlDataAdapter(sqlReqVersion, this.MySQLConnectionStrGlobal);
-            mysqlDA_param_etat.Fill(data_param_etat);
-            ver = data_param_etat.Rows[0].ItemArray[0].ToString();
-            string detail = Environment.NewLine + Environment.NewLine + data_param_etat.Rows[0].ItemArray[1].ToString().Replace(";", Environment.NewLine);
+            System.Data.DataTable dataVersion = new System.Data.DataTable();
+            MySqlDataAdapter mysqlDA_version = new MySqlDataAdapter(sqlReqVersion, this.MySQLConnectionStrGlobal);
+            mysqlDA_version.Fill(dataVersion);
+            ver = dataVersion.Rows[0].ItemArray[0].ToString();
+            string detail = Environment.NewLine + Environment.NewLine + dataVersion.Rows[0].ItemArray[1].ToString().Replace(";", Environment.NewLine);
             if (ver != lbl_version.Text)
             {
                 // maj dispo

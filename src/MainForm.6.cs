@@ -35,10 +35,10 @@ namespace AlleRex
 			int i;
 			int len = r.Rows.Count;
 			
-			bool hideMaison = false;
+			bool telMaisonSeul = false;
 			bool rappelAEnvoyerSeulBool = false;
 			DateTime rappelDate;
-			bool boolRowRegex = false;
+			bool ligneMasquee = false;
 			
 			int rowDG = 0;
 			string tempRow = "";
@@ -46,11 +46,11 @@ namespace AlleRex
 			for(i=0;i<len;i++)
 				
 				{
-				boolRowRegex = false;
+				ligneMasquee = false;
 				// Column 4 is the first 10 characters of telCell followed by telMaison. When it
 				// equals telMaison, telCell was empty and only the home phone is known. Such rows
 				// are drawn in blue and filtered by cb_maison instead of cb_cell.
-				hideMaison = r.Rows[i].ItemArray[4].ToString()==r.Rows[i].ItemArray[11].ToString();
+				telMaisonSeul = r.Rows[i].ItemArray[4].ToString()==r.Rows[i].ItemArray[11].ToString();
 				rappelAEnvoyerSeulBool = "1"==r.Rows[i].ItemArray[9].ToString();
 				// The first 10 characters of dateRappel are parsed as yyyy-MM-dd with the
 				// invariant culture. A null dateRappel gives an empty string, and Substring then
@@ -78,23 +78,23 @@ namespace AlleRex
 				
 				
 				
-				// Each filter only ever sets boolRowRegex to true, so a row is shown only if it
+				// Each filter only ever sets ligneMasquee to true, so a row is shown only if it
 				// passes every test.
-				if(!cb_maison.Checked && hideMaison)boolRowRegex = true; 
-				if(!cb_cell.Checked && !hideMaison)boolRowRegex = true; 
+				if(!cb_maison.Checked && telMaisonSeul)ligneMasquee = true; 
+				if(!cb_cell.Checked && !telMaisonSeul)ligneMasquee = true; 
 				// The start picker is compared by its date alone, as rappelDate is at midnight, so
 				// a reminder that falls on the start day is shown.
-				if(dt_dateRappelDebut.Value.Date>rappelDate) boolRowRegex = true;
-				if(dt_dateRappelFin.Value<rappelDate) boolRowRegex = true;
-				if(rb_RappelAEnvoyerSeul.Checked && !rappelAEnvoyerSeulBool) boolRowRegex  = true;
+				if(dt_dateRappelDebut.Value.Date>rappelDate) ligneMasquee = true;
+				if(dt_dateRappelFin.Value<rappelDate) ligneMasquee = true;
+				if(rb_RappelAEnvoyerSeul.Checked && !rappelAEnvoyerSeulBool) ligneMasquee  = true;
 				
 				
 				// An empty search box matches every row, because Contains("") is always true.
-				if (!tempRow.ToLower().Contains(tx_rappelRecherche.Text.ToLower())) boolRowRegex = true;
+				if (!tempRow.ToLower().Contains(tx_rappelRecherche.Text.ToLower())) ligneMasquee = true;
 			
 				
 					
-				if (!boolRowRegex)
+				if (!ligneMasquee)
 				{
 					// rowDG counts only the rows that were added, so it stays aligned with the
 					// grid even when source rows are skipped. The loop index i cannot be used
@@ -123,7 +123,7 @@ namespace AlleRex
 					dg_rappel.Rows[rowDG].Cells[10].Value = r.Rows[i].ItemArray[12].ToString();						//adresse
 				
 					
-					if (hideMaison)dg_rappel.Rows[rowDG].Cells[4].Style.ForeColor = Color.Blue;
+					if (telMaisonSeul)dg_rappel.Rows[rowDG].Cells[4].Style.ForeColor = Color.Blue;
 					
 					
 					
@@ -425,7 +425,7 @@ namespace AlleRex
 				// is 1.
 				dg_soins.Rows[i].Cells[9].Value = r.Rows[i].ItemArray[3].ToString().Contains("*")  || r.Rows[i].ItemArray[11].ToString()=="1"; //allRaces
 				dg_soins.Rows[i].Cells[10].Value = r.Rows[i].ItemArray[10].ToString()=="1"; //nonUtilise
-				((this.dg_soins.Columns[1] as DataGridViewComboBoxColumn)).DataSource =_espece;
+				(this.dg_soins.Columns[1] as DataGridViewComboBoxColumn).DataSource =_espece;
 				
 				
 				
