@@ -11,11 +11,11 @@ namespace AlleRex
     {
         private void InitializeComponentPart4()
         {
-            ComponentResourceManager ComponentResourceManager = new ComponentResourceManager(typeof(MainForm));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
 
             this.noteSupplémentaireToolStripMenuItem.Click += new EventHandler(this.noteSupplémentaireToolStripMenuItem_Click);
 
-            this.annulerCaseToolStripMenuItem.Image = (Image)ComponentResourceManager.GetObject("annulerCaseToolStripMenuItem.Image");
+            this.annulerCaseToolStripMenuItem.Image = (Image)resources.GetObject("annulerCaseToolStripMenuItem.Image");
             this.annulerCaseToolStripMenuItem.ImageAlign = ContentAlignment.MiddleLeft;
             this.annulerCaseToolStripMenuItem.Name = "annulerCaseToolStripMenuItem";
             this.annulerCaseToolStripMenuItem.Size = new Size(222, 26);
@@ -31,13 +31,13 @@ namespace AlleRex
             this.menuJournee.Name = "menuNA";
             this.menuJournee.Size = new Size(207, 56);
 
-            this.noteDuJourToolStripMenuItem.Image = (Image)ComponentResourceManager.GetObject("noteDuJourToolStripMenuItem.Image");
+            this.noteDuJourToolStripMenuItem.Image = (Image)resources.GetObject("noteDuJourToolStripMenuItem.Image");
             this.noteDuJourToolStripMenuItem.Name = "noteDuJourToolStripMenuItem";
             this.noteDuJourToolStripMenuItem.Size = new Size(206, 26);
             this.noteDuJourToolStripMenuItem.Text = "Éditer note du jour";
             this.noteDuJourToolStripMenuItem.Click += new EventHandler(this.noteDuJourToolStripMenuItem_Click);
 
-            this.toolStripMenuItem6.Image = (Image)ComponentResourceManager.GetObject("toolStripMenuItem6.Image");
+            this.toolStripMenuItem6.Image = (Image)resources.GetObject("toolStripMenuItem6.Image");
             this.toolStripMenuItem6.ImageAlign = ContentAlignment.MiddleLeft;
             this.toolStripMenuItem6.Name = "toolStripMenuItem6";
             this.toolStripMenuItem6.Size = new Size(206, 26);
@@ -464,9 +464,9 @@ namespace AlleRex
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.Purple;
             this.ClientSize = new Size(1344, 846);
-            this.Controls.Add((Control)this.tab_main);
-            this.Controls.Add((Control)this.splitter1);
-            this.Icon = (Icon)ComponentResourceManager.GetObject("$this.Icon");
+            this.Controls.Add(this.tab_main);
+            this.Controls.Add(this.splitter1);
+            this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.Margin = new Padding(4, 4, 4, 4);
             this.MinimumSize = new Size(1357, 883);
             this.Name = "MainForm";

@@ -254,9 +254,9 @@ namespace AlleRex
 
         private void tab_main_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            // Refused access always goes to the first tab, not the tab the user came from. Setting
-            // SelectedIndex here starts a nested selection of tab 0, which is unrestricted.
-            int PREVIOUS_TAB = 0;
+            // Refused access always goes to the first tab. Setting SelectedIndex here starts a
+            // nested selection of tab 0, which is unrestricted.
+            int FIRST_TAB = 0;
 
             //Index of the new tab to select
             int newSelected = e.TabPageIndex;
@@ -265,7 +265,7 @@ namespace AlleRex
 
             string pwd = "";
 
-            ////TAB CONFIG
+            ////TAB CLIENTS
             if (newSelected == 2)
             {
                 //Check if admin rights
@@ -281,7 +281,7 @@ namespace AlleRex
 
                     if (pwd != tx_password.Text)
                     {
-                        tab_main.SelectedIndex = PREVIOUS_TAB;
+                        tab_main.SelectedIndex = FIRST_TAB;
                         e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
@@ -290,13 +290,13 @@ namespace AlleRex
                 }
                 else if (_typeCompteSession == USER)
                 {
-                    tab_main.SelectedIndex = PREVIOUS_TAB;
+                    tab_main.SelectedIndex = FIRST_TAB;
                     e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
 
-            ////TAB BASE DE DONNEES
+            ////TAB TOILETTEURS
             else if (newSelected == 4)
             {
                 //Check if admin rights
@@ -310,7 +310,7 @@ namespace AlleRex
 
                     if (pwd != tx_password.Text)
                     {
-                        tab_main.SelectedIndex = PREVIOUS_TAB;
+                        tab_main.SelectedIndex = FIRST_TAB;
                         e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
@@ -318,13 +318,13 @@ namespace AlleRex
                 }
                 else if (_typeCompteSession == USER)
                 {
-                    tab_main.SelectedIndex = PREVIOUS_TAB;
+                    tab_main.SelectedIndex = FIRST_TAB;
                     e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
 
-            ////TAB COMPTABILITE
+            ////TAB RACES
             else if (newSelected == 5)
             {
                 //Check if admin rights
@@ -338,7 +338,7 @@ namespace AlleRex
 
                     if (pwd != tx_password.Text)
                     {
-                        tab_main.SelectedIndex = PREVIOUS_TAB;
+                        tab_main.SelectedIndex = FIRST_TAB;
                         e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
@@ -346,14 +346,14 @@ namespace AlleRex
                 }
                 else if (_typeCompteSession == USER)
                 {
-                    tab_main.SelectedIndex = PREVIOUS_TAB;
+                    tab_main.SelectedIndex = FIRST_TAB;
                     e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
 
 
-            ////TAB SUPERVISION
+            ////TAB TAILLES
             else if (newSelected == 6)
             {
                 //Check if admin rights
@@ -367,7 +367,7 @@ namespace AlleRex
 
                     if (pwd != tx_password.Text)
                     {
-                        tab_main.SelectedIndex = PREVIOUS_TAB;
+                        tab_main.SelectedIndex = FIRST_TAB;
                         e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
@@ -375,13 +375,13 @@ namespace AlleRex
                 }
                 else if (_typeCompteSession == USER)
                 {
-                    tab_main.SelectedIndex = PREVIOUS_TAB;
+                    tab_main.SelectedIndex = FIRST_TAB;
                     e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
 
-            ////TAB STATISTIQUES
+            ////TAB SOINS
             else if (newSelected == 7)
             {
                 //Check if admin rights
@@ -395,7 +395,7 @@ namespace AlleRex
 
                     if (pwd != tx_password.Text)
                     {
-                        tab_main.SelectedIndex = PREVIOUS_TAB;
+                        tab_main.SelectedIndex = FIRST_TAB;
                         e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
@@ -403,13 +403,13 @@ namespace AlleRex
                 }
                 else if (_typeCompteSession == USER)
                 {
-                    tab_main.SelectedIndex = PREVIOUS_TAB;
+                    tab_main.SelectedIndex = FIRST_TAB;
                     e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
             }
 
-            //// TAB CONVERTION POIDS
+            //// TAB PARAMÈTRES
             else if (newSelected == 9)
             {
                 //Check if admin rights
@@ -423,7 +423,7 @@ namespace AlleRex
 
                     if (pwd != tx_password.Text)
                     {
-                        tab_main.SelectedIndex = PREVIOUS_TAB;
+                        tab_main.SelectedIndex = FIRST_TAB;
                         e.Cancel = true;
                         MessageBox.Show("Accès refusé", "Section restreinte");
 
@@ -431,7 +431,7 @@ namespace AlleRex
                 }
                 else if (_typeCompteSession == USER)
                 {
-                    tab_main.SelectedIndex = PREVIOUS_TAB;
+                    tab_main.SelectedIndex = FIRST_TAB;
                     e.Cancel = true;
                     MessageBox.Show("Vous n'avez pas les droits d'accéder à cette section", "Section restreinte");
                 }
