@@ -1,6 +1,6 @@
 # Stand-in for the salon's mail server (mail.selteto.example:587), not the real one.
 # A small SMTP server: EHLO/HELO, STARTTLS, AUTH LOGIN/PLAIN, MAIL, RCPT, DATA, RSET, NOOP, QUIT.
-# It accepts only the account that sendEmailRecu (src/MainForm.7.cs) logs in with, and writes
+# It accepts only the account that sendEmailRecu (src/MainForm.RecuOnglets.cs) logs in with, and writes
 # each message it receives to a .eml file in the mailbox folder.
 # Usage: python3 serveur_smtp.py [mailbox folder]   (or env SELTETO_MAIL_BOITE; default ./boite)
 # Env: SELTETO_MAIL_PORT (587), SELTETO_MAIL_CERT / SELTETO_MAIL_KEY (cert.pem / key.pem beside).
