@@ -9,7 +9,7 @@ namespace AlleRex
 {
     public partial class MainForm : Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeCalendriers()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
 

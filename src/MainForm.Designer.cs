@@ -1141,9 +1141,9 @@ namespace AlleRex
             this.list_echelle.Size = new System.Drawing.Size(293, 27);
             this.list_echelle.TabIndex = 23;
             this.list_echelle.SelectedIndexChanged += new System.EventHandler(this.list_echelle_SelectedIndexChanged);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeOngletsClients();
+            this.InitializeOngletsParametres();
+            this.InitializeCalendriers();
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -8,7 +8,7 @@ namespace AlleRex
 {
     partial class MainForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeOngletsClients()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -2,7 +2,7 @@ namespace AlleRex
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeOngletsParametres()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
